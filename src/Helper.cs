@@ -214,6 +214,7 @@ namespace SSU
                 processStartInfo.FileName = "edge.exe";
                 processStartInfo.UseShellExecute = true;
                 processStartInfo.Arguments = (target);
+                Process.Start(processStartInfo);
                 bSuccess = true;
             }
             catch (System.Exception )

@@ -3,7 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using static SSU.Resources;
+using SSU.Resources;
 
 namespace SSU
 {
