@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using SSU.Controllers;
 using SSU.Resources;
 
 namespace SSU
@@ -12,7 +13,17 @@ namespace SSU
     {
         private Panel contentPanel;
         private ScanDataOrOpenFile scanPage;
+        private SubmissionPage submissionPage;
+        private SummaryInfo summaryInfo;
+        private SystemInfo systemInfo;
+        private ShowProgress showProgress;
+        private ReviewView reviewView;
         private SaveDisplay saveDisplay;
+
+        /// <summary>
+        /// The scan running or shown; null once a scan is cancelled.
+        /// </summary>
+        private ComputerDetails m_ComputerDetails;
 
         public MainForm()
         {
@@ -33,7 +44,17 @@ namespace SSU
 
             scanPage = new ScanDataOrOpenFile();
             scanPage.GetConfiguration(saveDisplay);
+            scanPage.ScannerOnClick(startScan_Click);
 
+            submissionPage = new SubmissionPage();
+            submissionPage.BackToReviewOnClick((sender, e) => ShowReviewPage());
+
+            summaryInfo = new SummaryInfo();
+            systemInfo = new SystemInfo();
+            systemInfo.GetSystemInfoPosition(saveDisplay);
+
+            BackToScanOnClick((sender, e) => { SaveReviewLayout(); ShowScanPage(); });
+            NextToSubmitOnClick((sender, e) => { SaveReviewLayout(); ShowSubmissionPage(); });
             FormClosing += MainForm_FormClosing;
 
             ShowScanPage();
@@ -53,9 +74,82 @@ namespace SSU
             ShowPage(scanPage);
         }
 
+        private void ShowReviewPage()
+        {
+            InitializeOnlyProgressButtons();
+            SelectStage(2);
+            ShowPage(reviewView);
+        }
+
+        private void ShowSubmissionPage()
+        {
+            HideAllButtons();
+            SelectStage(3);
+            ShowPage(submissionPage);
+        }
+
+        private void startScan_Click(object sender, EventArgs e)
+        {
+            TraceObj __obj = new TraceObj();
+            m_ComputerDetails = new ComputerDetails(scanPage.DetailsToScan(), null, null, null);
+            m_ComputerDetails.GatherCompleted += ComputerDetails_GatherCompleted;
+
+            showProgress = new ShowProgress(m_ComputerDetails);
+            HideAllButtons();
+            InitializeOnlyCancelButton();
+            SelectStage(1);
+            ShowPage(showProgress);
+            showProgress.StartProgress();
+        }
+
+        public override void cancelScan_Click(object sender, EventArgs e)
+        {
+            TraceObj __obj = new TraceObj();
+            showProgress.StopProgress(true);
+            m_ComputerDetails = null;
+            ShowScanPage();
+        }
+
+        /// <summary>
+        /// Called on the gathering thread; the review is built on the interface thread.
+        /// </summary>
+        private void ComputerDetails_GatherCompleted(object sender, EventArgs e)
+        {
+            BeginInvoke(new Action(() => ShowReview((ComputerDetails)sender)));
+        }
+
+        private void ShowReview(ComputerDetails computerDetails)
+        {
+            TraceObj __obj = new TraceObj();
+
+            // A cancelled scan's result is dropped.
+            if (computerDetails != m_ComputerDetails)
+            {
+                return;
+            }
+
+            summaryInfo.SetComputerInfo(computerDetails);
+            systemInfo.SetComputerInfo(computerDetails);
+            systemInfo.LoadTree();
+            reviewView = new ReviewView(systemInfo, summaryInfo, saveDisplay);
+            ShowReviewPage();
+        }
+
+        /// <summary>
+        /// Keeps the Detailed view's splitter and column widths once it has been shown.
+        /// </summary>
+        private void SaveReviewLayout()
+        {
+            if (systemInfo.IsHandleCreated)
+            {
+                systemInfo.SaveSystemInfoPosition(saveDisplay);
+            }
+        }
+
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             scanPage.SaveConfiguration(saveDisplay);
+            SaveReviewLayout();
             saveDisplay.Save(SaveDisplay.SettingsFile);
         }
     }

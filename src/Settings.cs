@@ -410,7 +410,7 @@ namespace SSU
            
             foreach (NameValuePair pair in wmiSettingList)
             {
-                if (pair.Conversion == NameValueConversion.None)
+                if (pair.Conversion == NameValueConversion.NONE)
                     parentNode.Add(GetNodeHelper(pair.DisplayName, wmi, pair.LookupName, pair.IsBasicSetting));
                 else if (pair.Conversion == NameValueConversion.GB)
                 {

@@ -189,6 +189,7 @@ namespace SSU
             {
                 bOneColumnDetails = false;
                 SystemDetails.Font = System.Windows.Forms.Control.DefaultFont;
+                FormatColumns();
             }
 
             treeView.SelectedNode.Expand();
