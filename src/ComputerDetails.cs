@@ -75,6 +75,9 @@ namespace SSU
                 switch (detail)
                 {
                     case "checkBios": budget = Settings.BiosSteps(budget); break;
+                    case "checkMemory": budget = Settings.MemorySteps(budget); break;
+                    case "checkMotherboard": budget = Settings.MotherboardSteps(budget); break;
+                    case "checkThirdPartyLogs": budget = Settings.ThirdPartyLogsSteps(budget); break;
                 }
             }
             return budget;
@@ -106,6 +109,13 @@ namespace SSU
             NodeDetails root = null;
             List<NodeDetails> categories = new List<NodeDetails>();
 
+            // The dxdiag report is read by the Third-Party Logs category.
+            bool runDirectX = m_DetailsToScan.Contains("checkThirdPartyLogs");
+            if (runDirectX)
+            {
+                m_DirectX.RunScan();
+            }
+
             foreach (string detail in m_DetailsToScan)
             {
                 if (m_Stop)
@@ -122,6 +132,28 @@ namespace SSU
                             Settings_Computer computer = new Settings_Computer(this, wmiClass);
                             computer.Populate();
                             root = computer.RootNode;
+                            break;
+                        case "checkMemory":
+                            saveClasses(Constants.CIMV2, new[] { "Win32_PhysicalMemory" });
+                            Settings_Memory memory = new Settings_Memory(this, wmiClass);
+                            memory.Populate();
+                            categories.Add(memory.RootNode);
+                            break;
+                        case "checkMotherboard":
+                            saveClasses(Constants.CIMV2, new[] { "Win32_MotherboardDevice", "Win32_Baseboard", "Win32_PnPEntity", "Win32_BIOS" });
+                            Settings_Motherboard motherboard = new Settings_Motherboard(this, wmiClass);
+                            motherboard.Populate();
+                            categories.Add(motherboard.RootNode);
+                            break;
+                        case "checkManagementEngine":
+                            Settings_ManagementEngine managementEngine = new Settings_ManagementEngine(this, wmiClass);
+                            managementEngine.Populate();
+                            categories.Add(managementEngine.RootNode);
+                            break;
+                        case "checkThirdPartyLogs":
+                            Settings_ThirdPartyLogs thirdPartyLogs = new Settings_ThirdPartyLogs(this, wmiClass, m_DirectX);
+                            thirdPartyLogs.Populate();
+                            categories.Add(thirdPartyLogs.RootNode);
                             break;
                     }
                 }
@@ -142,6 +174,11 @@ namespace SSU
                 {
                     root.Add(category, false);
                 }
+            }
+
+            if (runDirectX)
+            {
+                m_DirectX.DeleteLog();
             }
 
             RootNode = root;

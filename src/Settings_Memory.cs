@@ -4,6 +4,7 @@ using System.Management;
 using SSU.Controllers;
 using SSU.Resources;
 using SSU.Resources.Format;
+using Format = SSU.Resources.Format;
 
 namespace SSU
 {

@@ -26,7 +26,7 @@ namespace SSU.Tests
 
         public static string Prop(string name, string value, string type = "string")
         {
-            return "<property name=\"" + name + "\" type=\"" + type + "\">" + System.Security.SecurityElement.Escape(value) + "</property>";
+            return "<property name=\"" + name + "\" type=\"" + type + "\">" + System.Security.SecurityElement.Escape(value).Replace("\r", "&#13;") + "</property>";
         }
     }
 }

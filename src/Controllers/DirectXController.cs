@@ -1,4 +1,5 @@
 using SSU.Resources;
+using Format = SSU.Resources.Format;
 
 namespace SSU.Controllers
 {
