@@ -77,6 +77,9 @@ namespace SSU
                     case "checkBios": budget = Settings.BiosSteps(budget); break;
                     case "checkMemory": budget = Settings.MemorySteps(budget); break;
                     case "checkMotherboard": budget = Settings.MotherboardSteps(budget); break;
+                    case "checkVideo": budget = Settings.DisplaySteps(budget); break;
+                    case "checkOS": budget = Settings.OperatingSystemSteps(budget); break;
+                    case "checkProcessor": budget = Settings.ProcessorSteps(budget); break;
                     case "checkThirdPartyLogs": budget = Settings.ThirdPartyLogsSteps(budget); break;
                 }
             }
@@ -109,8 +112,8 @@ namespace SSU
             NodeDetails root = null;
             List<NodeDetails> categories = new List<NodeDetails>();
 
-            // The dxdiag report is read by the Third-Party Logs category.
-            bool runDirectX = m_DetailsToScan.Contains("checkThirdPartyLogs");
+            // The dxdiag report is read by the Graphics and Third-Party Logs categories.
+            bool runDirectX = m_DetailsToScan.Contains("checkVideo") || m_DetailsToScan.Contains("checkThirdPartyLogs");
             if (runDirectX)
             {
                 m_DirectX.RunScan();
@@ -144,6 +147,24 @@ namespace SSU
                             Settings_Motherboard motherboard = new Settings_Motherboard(this, wmiClass);
                             motherboard.Populate();
                             categories.Add(motherboard.RootNode);
+                            break;
+                        case "checkVideo":
+                            saveClasses(Constants.CIMV2, new[] { "Win32_VideoController", "Win32_PnPEntity", "Win32_PnPSignedDriver" });
+                            Settings_Display display = new Settings_Display(this, wmiClass, m_Registration, m_DirectX);
+                            display.Populate();
+                            categories.Add(display.RootNode);
+                            break;
+                        case "checkOS":
+                            saveClasses(Constants.CIMV2, new[] { "Win32_PageFileUsage", "Win32_PhysicalMemory" });
+                            Settings_OperatingSystem operatingSystem = new Settings_OperatingSystem(this, wmiClass, m_Registration);
+                            operatingSystem.Populate();
+                            categories.Add(operatingSystem.RootNode);
+                            break;
+                        case "checkProcessor":
+                            saveClasses(Constants.CIMV2, new[] { "Win32_PnPEntity", "Win32_PnPSignedDriver" });
+                            Settings_Processor processor = new Settings_Processor(this, wmiClass, m_Registration);
+                            processor.Populate();
+                            categories.Add(processor.RootNode);
                             break;
                         case "checkManagementEngine":
                             Settings_ManagementEngine managementEngine = new Settings_ManagementEngine(this, wmiClass);

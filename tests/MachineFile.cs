@@ -11,6 +11,23 @@ namespace SSU.Tests
     /// </summary>
     static class MachineFile
     {
+        /// <summary>
+        /// The tests' own registry and the variable Windows sets; both before any registry use.
+        /// </summary>
+        static MachineFile()
+        {
+            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Path.GetTempPath(), "ssu-test-registry-" + Guid.NewGuid().ToString("N")));
+            Environment.SetEnvironmentVariable("PROCESSOR_ARCHITECTURE", "AMD64");
+        }
+
+        public static void SetRegistry(string key, string name, object value)
+        {
+            using (Microsoft.Win32.RegistryKey registryKey = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(key))
+            {
+                registryKey.SetValue(name, value);
+            }
+        }
+
         public static string Use(string body)
         {
             string path = Path.Combine(Path.GetTempPath(), "ssu-test-" + Guid.NewGuid().ToString("N") + ".xml");

@@ -1,0 +1,81 @@
+using System.Collections.Generic;
+using SSU.Controllers;
+using SSU.Resources.Format;
+using Xunit;
+using static SSU.Tests.MachineFile;
+
+namespace SSU.Tests
+{
+    public class RegistryCategoryTests
+    {
+        private static NodeDetails Gather(string detail, string rootName)
+        {
+            ComputerDetails computerDetails = new ComputerDetails(new List<string> { detail }, new DirectXController(), new RegistrationController(), null);
+            computerDetails.Gather();
+            return computerDetails.RootNode.ChildNodes.Find(x => x.Name == rootName);
+        }
+
+        private static string Value(NodeDetails node, string name)
+        {
+            return node.ChildNodes.Find(x => x.Name == name)?.Value;
+        }
+
+        [Fact]
+        public void OperatingSystemAddsRevisionFrameworkBrowsersAndUpdatesFromTheRegistry()
+        {
+            Use("<namespace name=\"root\\CIMV2\">"
+                + Instance("Win32_OperatingSystem", Prop("Caption", "Windows 11"), Prop("Version", "10.0.22631"), Prop("BuildNumber", "22631"))
+                + Instance("Win32_QuickFixEngineering", Prop("HotFixID", "KB5034467"), Prop("Description", "Update"), Prop("InstalledOn", "2/13/2024"))
+                + "</namespace>");
+            SetRegistry(@"SOFTWARE\Microsoft\Windows NT\CurrentVersion", "UBR", 3007);
+            SetRegistry(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\v4\Full", "Version", "4.8.09037");
+            SetRegistry(@"SOFTWARE\Clients\StartMenuInternet\FIREFOX.EXE", "", "Mozilla Firefox");
+            SetRegistry(@"SOFTWARE\Wow6432Node\Mozilla\Mozilla Firefox", "CurrentVersion", "121.0");
+            SetRegistry(@"SOFTWARE\Wow6432Node\Microsoft\Updates\Office 16\KB5002467", "Description", "Security Update");
+
+            NodeDetails os = Gather("checkOS", OperatingSys.RootName);
+
+            Assert.Equal("10.0.22631 Build 22631.3007", Value(os, OperatingSys.Version));
+            Assert.Equal("4.8.09037", Value(os, OperatingSys.NetFrameworkVersion));
+            Assert.Equal("Mozilla Firefox 121.0", Value(os, OperatingSys.Browser));
+            NodeDetails updates = os.ChildNodes.Find(x => x.Name == OperatingSys.InstalledUpdatesRoot);
+            Assert.Equal(2, updates.ChildNodes.Count);
+            Assert.Contains(updates.ChildNodes, x => x.Value == "Security Update [" + ToolResource.notAvail + "]");
+        }
+
+        [Fact]
+        public void ProcessorShowsFamilyArchitectureAndInfSection()
+        {
+            Use("<namespace name=\"root\\CIMV2\">"
+                + Instance("Win32_Processor", Prop("Name", "Test CPU"), Prop("Family", "198", "uint16"), Prop("Architecture", "9", "uint16"), Prop("Version", ""))
+                + "</namespace>");
+            SetRegistry(@"SYSTEM\CurrentControlSet\Control\Class\{50127dc3-0f36-415e-a6cc-4cb3be910b65}\0000", "InfSection", "Processor_Inst.NT");
+
+            NodeDetails cpu = Gather("checkProcessor", Processor.ProcessorRoot).ChildNodes.Find(x => x.Name == "Test CPU");
+
+            Assert.Equal(Processor.ResourceManager.GetString("Family_Description198"), Value(cpu, Processor.Family));
+            Assert.Equal(Processor.ResourceManager.GetString("Architecture9"), Value(cpu, Processor.Architecture));
+            Assert.Equal("Processor_Inst.NT", Value(cpu, Processor.INFSection));
+        }
+
+        [Fact]
+        public void GraphicsAdapterShowsResolutionAndCoInstallers_AndAnAbsentDirectXKeyIsNotAvailable()
+        {
+            Use("<namespace name=\"root\\CIMV2\">"
+                + Instance("Win32_VideoController", Prop("Caption", "Test Graphics"), Prop("Name", "Test Graphics"), Prop("InfFilename", "oem45.inf"), Prop("InfSection", "Gfx_Install"),
+                    Prop("CurrentHorizontalResolution", "2560", "uint32"), Prop("CurrentVerticalResolution", "1440", "uint32"), Prop("CurrentRefreshRate", "60", "uint32"))
+                + "</namespace>");
+            string displayClass = @"SYSTEM\CurrentControlSet\Control\Class\{4d36e968-e325-11ce-bfc1-08002be10318}\";
+            SetRegistry(displayClass + "0000", "InfPath", "other.inf");
+            SetRegistry(displayClass + "0000", "CoInstallers32", new[] { "wrong.dll" });
+            SetRegistry(displayClass + "0001", "InfPath", "oem45.inf");
+            SetRegistry(displayClass + "0001", "CoInstallers32", new[] { "gfxco.dll,CoInstallerEntry" });
+
+            NodeDetails adapter = Gather("checkVideo", Display.DisplayRoot).ChildNodes.Find(x => x.Name == "Test Graphics");
+
+            Assert.Equal("2560 x 1440", Value(adapter, Display.Resolution));
+            Assert.Equal("gfxco.dll,CoInstallerEntry", Value(adapter, Display.CoInstallers));
+            Assert.Equal(ToolResource.notAvail, Value(adapter, Display.DirectXVersion));
+        }
+    }
+}
