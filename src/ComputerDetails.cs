@@ -77,9 +77,11 @@ namespace SSU
                     case "checkBios": budget = Settings.BiosSteps(budget); break;
                     case "checkMemory": budget = Settings.MemorySteps(budget); break;
                     case "checkMotherboard": budget = Settings.MotherboardSteps(budget); break;
+                    case "checkNetworks": budget = Settings.NetworkSteps(budget); break;
                     case "checkVideo": budget = Settings.DisplaySteps(budget); break;
                     case "checkOS": budget = Settings.OperatingSystemSteps(budget); break;
                     case "checkProcessor": budget = Settings.ProcessorSteps(budget); break;
+                    case "checkStorage": budget = Settings.StorageSteps(budget); break;
                     case "checkThirdPartyLogs": budget = Settings.ThirdPartyLogsSteps(budget); break;
                 }
             }
@@ -148,6 +150,15 @@ namespace SSU
                             motherboard.Populate();
                             categories.Add(motherboard.RootNode);
                             break;
+                        case "checkNetworks":
+                            saveClasses(Constants.CIMV2, new[] { "Win32_NetworkAdapter", "Win32_NetworkAdapterConfiguration", "Win32_PnPEntity", "Win32_PnPSignedDriver" });
+                            saveClasses(Constants.STANDARDCIMV2, new[] { "MSFT_NetAdapterBindingSettingData" });
+                            saveClasses(Constants.WMI, new[] { "MSPower_DeviceEnable", "MSPower_DeviceWakeEnable", "MSNdis_DeviceWakeOnMagicPacketOnly" });
+                            saveClasses(Constants.IntelNCS2, new[] { "IANet_VLAN", "IANet_TeamOfAdapters", "IANet_PhysicalEthernetAdapter", "IANet_LogicalEthernetAdapter", "IANet_AdapterSettingString" });
+                            Settings_Networking networking = new Settings_Networking(this, wmiClass, m_Registration, m_DeviceIoControl);
+                            networking.Populate();
+                            categories.Add(networking.RootNode);
+                            break;
                         case "checkVideo":
                             saveClasses(Constants.CIMV2, new[] { "Win32_VideoController", "Win32_PnPEntity", "Win32_PnPSignedDriver" });
                             Settings_Display display = new Settings_Display(this, wmiClass, m_Registration, m_DirectX);
@@ -165,6 +176,13 @@ namespace SSU
                             Settings_Processor processor = new Settings_Processor(this, wmiClass, m_Registration);
                             processor.Populate();
                             categories.Add(processor.RootNode);
+                            break;
+                        case "checkStorage":
+                            saveClasses(Constants.CIMV2, new[] { "Win32_DiskDrive", "Win32_Volume", "Win32_PnPSignedDriver" });
+                            saveClasses(Constants.WMI, new[] { "MSFC_FCAdapterHBAAttributes" });
+                            Settings_Storage storage = new Settings_Storage(this, wmiClass, m_DeviceIoControl);
+                            storage.Populate();
+                            categories.Add(storage.RootNode);
                             break;
                         case "checkManagementEngine":
                             Settings_ManagementEngine managementEngine = new Settings_ManagementEngine(this, wmiClass);

@@ -91,7 +91,7 @@ namespace SSU
         private void startScan_Click(object sender, EventArgs e)
         {
             TraceObj __obj = new TraceObj();
-            m_ComputerDetails = new ComputerDetails(scanPage.DetailsToScan(), new DirectXController(), new RegistrationController(), null);
+            m_ComputerDetails = new ComputerDetails(scanPage.DetailsToScan(), new DirectXController(), new RegistrationController(), new DeviceIoControlWrapperController());
             m_ComputerDetails.GatherCompleted += ComputerDetails_GatherCompleted;
 
             showProgress = new ShowProgress(m_ComputerDetails);

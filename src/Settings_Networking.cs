@@ -959,7 +959,7 @@ namespace SSU
             // Vendor settings are added before registry settings. Both are added with the flag set
             // to true, which lets entries with the same keyword meet in the same Settings node.
             this.PopulateSettings_PROSET(ref settingsDisplay, objType, index, deviceID);
-            this.PopulateSettings_Registry(ref settingsDisplay, index, deviceID);
+            PopulateSettings_Registry(ref settingsDisplay, index, deviceID);
 
             return settingsDisplay;
         }

@@ -1,0 +1,64 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using SSU.Controllers;
+using SSU.Resources.Format;
+using Xunit;
+using static SSU.Tests.MachineFile;
+
+namespace SSU.Tests
+{
+    public class DeviceCategoryTests
+    {
+        private static NodeDetails Gather(string detail, string rootName)
+        {
+            ComputerDetails computerDetails = new ComputerDetails(new List<string> { detail }, new DirectXController(), new RegistrationController(), new DeviceIoControlWrapperController());
+            computerDetails.Gather();
+            return computerDetails.RootNode.ChildNodes.Find(x => x.Name == rootName);
+        }
+
+        private static string Value(NodeDetails node, string name)
+        {
+            return node.ChildNodes.Find(x => x.Name == name)?.Value;
+        }
+
+        [Fact]
+        public void StorageShowsSizeAndThePolicyOfTheDriveCache()
+        {
+            Use("<namespace name=\"root\\CIMV2\">"
+                + Instance("Win32_DiskDrive", Prop("DeviceID", @"\\.\PHYSICALDRIVE0"), Prop("Model", "Fast SSD"), Prop("Size", "512110190592", "uint64"))
+                + Instance("Win32_DiskDrive", Prop("DeviceID", @"\\.\PHYSICALDRIVE1"), Prop("Model", "Big HDD"), Prop("Size", "2000396321280", "uint64"))
+                + "</namespace>"
+                + "<disk path=\"\\\\.\\PHYSICALDRIVE0\"><cache readCacheEnabled=\"true\" writeCacheEnabled=\"false\" readRetentionPriority=\"2\" writeRetentionPriority=\"1\"/></disk>"
+                + "<disk path=\"\\\\.\\PHYSICALDRIVE1\"/>");
+
+            NodeDetails storage = Gather("checkStorage", Storage.StorageRoot);
+            NodeDetails ssd = storage.ChildNodes.Find(x => x.Name == "Fast SSD");
+
+            Assert.Equal("476.94 GB", Value(ssd, Storage.Size));
+            Assert.Equal("Read cache: " + ToolResource.Enabled + ", Write cache: " + ToolResource.Disabled + ", Read retention: KeepReadData, Write retention: KeepPrefetchedData", Value(ssd, Storage.Policies));
+            Assert.Equal(ToolResource.notAvail, Value(storage.ChildNodes.Find(x => x.Name == "Big HDD"), Storage.Policies));
+        }
+
+        [Fact]
+        public void WirelessRowsComeFromNetshForItsAdapterOnly()
+        {
+            string netsh = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "stubs", "netsh"));
+            Environment.SetEnvironmentVariable("PATH", netsh + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+            Use("<namespace name=\"root\\CIMV2\">"
+                + Instance("Win32_NetworkAdapter", Prop("Name", "Wired Adapter"), Prop("PhysicalAdapter", "true", "boolean"), Prop("Index", "1", "uint32"), Prop("GUID", "{8E3A6F21-4C7B-4D92-A1E5-3F0B9C27D814}"))
+                + Instance("Win32_NetworkAdapter", Prop("Name", "Wireless Adapter"), Prop("PhysicalAdapter", "true", "boolean"), Prop("Index", "2", "uint32"), Prop("GUID", "{C4F2917B-5A3E-4B08-9D61-7E2A0F5B3C96}"))
+                + "</namespace>"
+                + "<wlan name=\"Wi-Fi\" guid=\"c4f2917b-5a3e-4b08-9d61-7e2a0f5b3c96\" state=\"connected\" ssid=\"HomeNet\" channel=\"36\" signal=\"87%\"/>");
+
+            NodeDetails networking = Gather("checkNetworks", Network.NetworkRoot);
+            NodeDetails wireless = networking.ChildNodes.Find(x => x.Name == "Wireless Adapter");
+            NodeDetails wired = networking.ChildNodes.Find(x => x.Name == "Wired Adapter");
+
+            Assert.Equal("HomeNet", Value(wireless, Network.NetworkName));
+            Assert.Equal("87%", Value(wireless, Network.Signal));
+            Assert.Equal("36", Value(wireless, Network.Channel));
+            Assert.Null(Value(wired, Network.NetworkName));
+        }
+    }
+}
