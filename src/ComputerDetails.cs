@@ -45,6 +45,16 @@ namespace SSU
             m_DeviceIoControl = deviceIoControl;
         }
 
+        /// <summary>
+        /// A scan read back from a file: its tree and the date it was taken.
+        /// </summary>
+        public ComputerDetails(NodeDetails rootNode, DateTime scanDate)
+            : this(new List<string>(), null, null, null)
+        {
+            RootNode = rootNode;
+            ScanDate = scanDate;
+        }
+
         public void Step()
         {
             StepDone?.Invoke(++m_Steps);

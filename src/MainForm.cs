@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using SSU.Controllers;
 using SSU.Resources;
+using SSU.Resources.Format;
 
 namespace SSU
 {
@@ -45,9 +46,11 @@ namespace SSU
             scanPage = new ScanDataOrOpenFile();
             scanPage.GetConfiguration(saveDisplay);
             scanPage.ScannerOnClick(startScan_Click);
+            scanPage.OpenOnClick(openSSUFile_Click);
 
             submissionPage = new SubmissionPage();
             submissionPage.BackToReviewOnClick((sender, e) => ShowReviewPage());
+            submissionPage.SaveSSUFileOnClick(saveSSUFile_Click);
 
             summaryInfo = new SummaryInfo();
             systemInfo = new SystemInfo();
@@ -133,6 +136,45 @@ namespace SSU
             systemInfo.LoadTree();
             reviewView = new ReviewView(systemInfo, summaryInfo, saveDisplay);
             ShowReviewPage();
+        }
+
+        private void saveSSUFile_Click(object sender, EventArgs e)
+        {
+            TraceObj __obj = new TraceObj();
+            using (SaveFileDialog dialog = new SaveFileDialog() { Filter = XMLFile.FileFilter })
+            {
+                if (dialog.ShowDialog(this) == DialogResult.OK)
+                {
+                    ScanFile.Save(m_ComputerDetails, dialog.FileName);
+                }
+            }
+        }
+
+        /// <summary>
+        /// A saved scan is shown at stage 2 as a fresh scan is; a file that is not one is refused
+        /// and the form stays at stage 1.
+        /// </summary>
+        private void openSSUFile_Click(object sender, EventArgs e)
+        {
+            TraceObj __obj = new TraceObj();
+            using (OpenFileDialog dialog = new OpenFileDialog() { Filter = XMLFile.FileFilter })
+            {
+                if (dialog.ShowDialog(this) != DialogResult.OK)
+                {
+                    return;
+                }
+                try
+                {
+                    m_ComputerDetails = ScanFile.Open(dialog.FileName);
+                }
+                catch (Exception ex)
+                {
+                    __obj.Error(ex);
+                    MessageBox.Show(this, "The file " + dialog.FileName + " is not a saved SSU scan and could not be opened.", ToolResource.projectName);
+                    return;
+                }
+            }
+            ShowReview(m_ComputerDetails);
         }
 
         /// <summary>
