@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-using SSU.Controllers;
 using SSU.Resources.Format;
 using Xunit;
 using static SSU.Tests.MachineFile;
@@ -10,17 +8,6 @@ namespace SSU.Tests
     {
         private const string AmtSmBios = "8214820024414D540101010101A5AF02C0000000000083408300700000000E0001001E000309240000003F1B0200080000000100100003091E007650726F0100";
 
-        private static NodeDetails Gather(params string[] details)
-        {
-            ComputerDetails computerDetails = new ComputerDetails(new List<string>(details), new DirectXController(), null, null);
-            computerDetails.Gather();
-            return computerDetails.RootNode;
-        }
-
-        private static NodeDetails Child(NodeDetails node, string name)
-        {
-            return node.ChildNodes.Find(x => x.Name == name);
-        }
 
         [Fact]
         public void MemoryListsEachModuleWithCapacitySpeedAndType()

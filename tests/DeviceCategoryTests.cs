@@ -1,7 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
-using SSU.Controllers;
 using SSU.Resources.Format;
 using Xunit;
 using static SSU.Tests.MachineFile;
@@ -10,16 +8,9 @@ namespace SSU.Tests
 {
     public class DeviceCategoryTests
     {
-        private static NodeDetails Gather(string detail, string rootName)
-        {
-            ComputerDetails computerDetails = new ComputerDetails(new List<string> { detail }, new DirectXController(), new RegistrationController(), new DeviceIoControlWrapperController());
-            computerDetails.Gather();
-            return computerDetails.RootNode.ChildNodes.Find(x => x.Name == rootName);
-        }
-
         private static string Value(NodeDetails node, string name)
         {
-            return node.ChildNodes.Find(x => x.Name == name)?.Value;
+            return Child(node, name)?.Value;
         }
 
         [Fact]
@@ -32,7 +23,7 @@ namespace SSU.Tests
                 + "<disk path=\"\\\\.\\PHYSICALDRIVE0\"><cache readCacheEnabled=\"true\" writeCacheEnabled=\"false\" readRetentionPriority=\"2\" writeRetentionPriority=\"1\"/></disk>"
                 + "<disk path=\"\\\\.\\PHYSICALDRIVE1\"/>");
 
-            NodeDetails storage = Gather("checkStorage", Storage.StorageRoot);
+            NodeDetails storage = Child(Gather("checkStorage"), Storage.StorageRoot);
             NodeDetails ssd = storage.ChildNodes.Find(x => x.Name == "Fast SSD");
 
             Assert.Equal("476.94 GB", Value(ssd, Storage.Size));
@@ -51,7 +42,7 @@ namespace SSU.Tests
                 + "</namespace>"
                 + "<wlan name=\"Wi-Fi\" guid=\"c4f2917b-5a3e-4b08-9d61-7e2a0f5b3c96\" state=\"connected\" ssid=\"HomeNet\" channel=\"36\" signal=\"87%\"/>");
 
-            NodeDetails networking = Gather("checkNetworks", Network.NetworkRoot);
+            NodeDetails networking = Child(Gather("checkNetworks"), Network.NetworkRoot);
             NodeDetails wireless = networking.ChildNodes.Find(x => x.Name == "Wireless Adapter");
             NodeDetails wired = networking.ChildNodes.Find(x => x.Name == "Wired Adapter");
 

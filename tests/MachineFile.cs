@@ -36,6 +36,21 @@ namespace SSU.Tests
             return path;
         }
 
+        /// <summary>
+        /// Gathers the given categories as the program does, with every controller it hands on.
+        /// </summary>
+        public static NodeDetails Gather(params string[] details)
+        {
+            ComputerDetails computerDetails = new ComputerDetails(new System.Collections.Generic.List<string>(details), new SSU.Controllers.DirectXController(), new SSU.Controllers.RegistrationController(), new SSU.Controllers.DeviceIoControlWrapperController());
+            computerDetails.Gather();
+            return computerDetails.RootNode;
+        }
+
+        public static NodeDetails Child(NodeDetails node, string name)
+        {
+            return node.ChildNodes.Find(x => x.Name == name);
+        }
+
         public static string Instance(string className, params string[] properties)
         {
             return "<class name=\"" + className + "\"><instance>" + string.Join("", properties) + "</instance></class>";

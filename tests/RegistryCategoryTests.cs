@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-using SSU.Controllers;
 using SSU.Resources.Format;
 using Xunit;
 using static SSU.Tests.MachineFile;
@@ -8,16 +6,9 @@ namespace SSU.Tests
 {
     public class RegistryCategoryTests
     {
-        private static NodeDetails Gather(string detail, string rootName)
-        {
-            ComputerDetails computerDetails = new ComputerDetails(new List<string> { detail }, new DirectXController(), new RegistrationController(), null);
-            computerDetails.Gather();
-            return computerDetails.RootNode.ChildNodes.Find(x => x.Name == rootName);
-        }
-
         private static string Value(NodeDetails node, string name)
         {
-            return node.ChildNodes.Find(x => x.Name == name)?.Value;
+            return Child(node, name)?.Value;
         }
 
         [Fact]
@@ -33,7 +24,7 @@ namespace SSU.Tests
             SetRegistry(@"SOFTWARE\Wow6432Node\Mozilla\Mozilla Firefox", "CurrentVersion", "121.0");
             SetRegistry(@"SOFTWARE\Wow6432Node\Microsoft\Updates\Office 16\KB5002467", "Description", "Security Update");
 
-            NodeDetails os = Gather("checkOS", OperatingSys.RootName);
+            NodeDetails os = Child(Gather("checkOS"), OperatingSys.RootName);
 
             Assert.Equal("10.0.22631 Build 22631.3007", Value(os, OperatingSys.Version));
             Assert.Equal("4.8.09037", Value(os, OperatingSys.NetFrameworkVersion));
@@ -51,7 +42,7 @@ namespace SSU.Tests
                 + "</namespace>");
             SetRegistry(@"SYSTEM\CurrentControlSet\Control\Class\{50127dc3-0f36-415e-a6cc-4cb3be910b65}\0000", "InfSection", "Processor_Inst.NT");
 
-            NodeDetails cpu = Gather("checkProcessor", Processor.ProcessorRoot).ChildNodes.Find(x => x.Name == "Test CPU");
+            NodeDetails cpu = Child(Gather("checkProcessor"), Processor.ProcessorRoot).ChildNodes.Find(x => x.Name == "Test CPU");
 
             Assert.Equal(Processor.ResourceManager.GetString("Family_Description198"), Value(cpu, Processor.Family));
             Assert.Equal(Processor.ResourceManager.GetString("Architecture9"), Value(cpu, Processor.Architecture));
@@ -71,7 +62,7 @@ namespace SSU.Tests
             SetRegistry(displayClass + "0001", "InfPath", "oem45.inf");
             SetRegistry(displayClass + "0001", "CoInstallers32", new[] { "gfxco.dll,CoInstallerEntry" });
 
-            NodeDetails adapter = Gather("checkVideo", Display.DisplayRoot).ChildNodes.Find(x => x.Name == "Test Graphics");
+            NodeDetails adapter = Child(Gather("checkVideo"), Display.DisplayRoot).ChildNodes.Find(x => x.Name == "Test Graphics");
 
             Assert.Equal("2560 x 1440", Value(adapter, Display.Resolution));
             Assert.Equal("gfxco.dll,CoInstallerEntry", Value(adapter, Display.CoInstallers));
