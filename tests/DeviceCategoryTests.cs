@@ -32,6 +32,24 @@ namespace SSU.Tests
         }
 
         [Fact]
+        public void DriveBehindAnHbaPortIsNamedAfterTheAdapterAndShowsItsRows()
+        {
+            string pnpDeviceId = @"SCSI\DISK&VEN_&PROD_ST2000DM008\4&1&0&010000";
+            Use("<namespace name=\"root\\CIMV2\">"
+                + Instance("Win32_DiskDrive", Prop("DeviceID", @"\\.\PHYSICALDRIVE1"), Prop("PNPDeviceID", pnpDeviceId), Prop("Model", "ST2000DM008-2FR102"))
+                + Instance("Win32_SCSIController", Prop("DeviceID", "FCHBA_PORT0"))
+                + Instance("Win32_SCSIControllerDevice", Prop("Antecedent", "Win32_SCSIController.DeviceID='FCHBA_PORT0'", "ref"), Prop("Dependent", "Win32_DiskDrive.PNPDeviceID='" + pnpDeviceId + "'", "ref"))
+                + "</namespace><namespace name=\"root\\WMI\">"
+                + Instance("MSFC_FCAdapterHBAAttributes", Prop("InstanceName", "FCHBA_PORT0"), Prop("NodeSymbolicName", "Fabrikam FC-16 HBA Port 0"), Prop("Manufacturer", "Fabrikam"), Prop("FirmwareVersion", "2.10"))
+                + "</namespace>");
+
+            NodeDetails drive = Child(Child(Gather("checkStorage"), Storage.StorageRoot), "Fabrikam FC-16 HBA Port 0");
+
+            Assert.Equal("Fabrikam", Value(drive, Storage.Manufacturer));
+            Assert.Equal("2.10", Value(drive, Storage.FirmwareVersion));
+        }
+
+        [Fact]
         public void WirelessRowsComeFromNetshForItsAdapterOnly()
         {
             string netsh = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "stubs", "netsh"));

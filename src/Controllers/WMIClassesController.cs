@@ -238,7 +238,7 @@ public class WMIClassesController : IWMIClassesController
         // returns the first cached HBA record whose InstanceName equals the DeviceID of an
         // associated SCSI controller.
         _ = new TraceObj();
-        var path = $"@" + $"ASSOCIATORS OF {{Win32_DiskDrive.PNPDeviceID='{EscapeWqlValue(pnpDeviceId)}'}} WHERE AssocClass = Win32_SCSIControllerDevice";
+        var path = $"ASSOCIATORS OF {{Win32_DiskDrive.PNPDeviceID='{EscapeWqlValue(pnpDeviceId)}'}} WHERE AssocClass = Win32_SCSIControllerDevice";
         // This reads the cache filled by SaveClassData, so results depend on that class having
         // been saved beforehand.
         var HbaAttributes = GetWMIDataForSelectClass("MSFC_FCAdapterHBAAttributes");
