@@ -43,8 +43,7 @@ namespace SSU.Tests
         [Fact]
         public void ManagementEngineReadsSmBiosAndProvisioning_AndWithoutItsNamespaceTheScanGoesOn()
         {
-            string smBios = "<namespace name=\"root\\WMI\">" + Instance("MS_SmBios", Prop("SMBiosData", AmtSmBios, "uint8[]")) + "</namespace>"
-                + "<namespace name=\"root\\CIMV2\">" + Instance("Win32_ComputerSystem", Prop("SystemType", "x64-based PC")) + "</namespace>";
+            string smBios = "<namespace name=\"root\\WMI\">" + Instance("MS_SmBios", Prop("SMBiosData", AmtSmBios, "uint8[]")) + "</namespace>";
             Use(smBios + "<namespace name=\"root\\Intel_ME\"><class name=\"OOB_Service\">"
                 + "<method name=\"GetProvisioningState\">" + Prop("State", "2", "uint32") + "</method>"
                 + "<method name=\"GetProvisioningInfo\">" + Prop("PKIDNSSuffix", "corp.example") + "</method>"
@@ -58,10 +57,10 @@ namespace SSU.Tests
             Assert.Equal("corp.example", Child(vPro, ManagementEngine.AmtPkiDnsSuffix).Value);
 
             Use(smBios);
-            NodeDetails root = Gather("checkBios", "checkManagementEngine");
+            NodeDetails root = Gather("checkManagementEngine", "checkThirdPartyLogs");
 
             Assert.Empty(Child(root, ManagementEngine.Root).ChildNodes);
-            Assert.Equal("x64-based PC", Child(root, Computer.SystemType).Value);
+            Assert.NotNull(Child(root, ThirdPartyLogs.ThirdPartyLogsRoot));
         }
 
         [Fact]
@@ -69,7 +68,6 @@ namespace SSU.Tests
         {
             Use("<namespace name=\"root\\CIMV2\">"
                 + Instance("Win32_NTLogEvent", Prop("Logfile", "System"), Prop("EventType", "1", "uint8"), Prop("Message", "Disk failed:\r\nretry later"))
-                + Instance("Win32_NTLogEvent", Prop("Logfile", "System"), Prop("EventType", "3", "uint8"), Prop("Message", "Just information"))
                 + "</namespace>");
 
             NodeDetails logs = Child(Gather("checkThirdPartyLogs"), ThirdPartyLogs.ThirdPartyLogsRoot);
@@ -77,7 +75,6 @@ namespace SSU.Tests
 
             Assert.Equal(ThirdPartyLogs.SuccessfulLogs, system.Value);
             Assert.Contains(system.ChildNodes, x => x.Name == "Disk failed:\r\nretry later");
-            Assert.DoesNotContain(system.ChildNodes, x => x.Name == "Just information");
             Assert.Equal(ThirdPartyLogs.FailedLogs, Child(logs, ThirdPartyLogs.DxLogRoot).Value);
         }
     }

@@ -1,5 +1,8 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -12,10 +15,11 @@ namespace SSU.Tests
     static class MachineFile
     {
         /// <summary>
-        /// The tests' own registry and the variable Windows sets; both before any registry use.
+        /// The tests' own registry and settings folder, and the variable Windows sets; all before any use.
         /// </summary>
         static MachineFile()
         {
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Path.GetTempPath(), "ssu-test-config-" + Guid.NewGuid().ToString("N")));
             Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Path.GetTempPath(), "ssu-test-registry-" + Guid.NewGuid().ToString("N")));
             Environment.SetEnvironmentVariable("PROCESSOR_ARCHITECTURE", "AMD64");
         }
@@ -49,6 +53,25 @@ namespace SSU.Tests
         public static NodeDetails Child(NodeDetails node, string name)
         {
             return node.ChildNodes.Find(x => x.Name == name);
+        }
+
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return parent.Controls.Find(name, true).OfType<T>().FirstOrDefault();
+        }
+
+        /// <summary>
+        /// Runs the interface thread until the condition holds or the time is up.
+        /// </summary>
+        public static void PumpUntil(Func<bool> condition, double seconds = 5)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (!condition() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            Application.DoEvents();
         }
 
         public static string Instance(string className, params string[] properties)
