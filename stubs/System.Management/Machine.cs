@@ -167,16 +167,10 @@ namespace System.Management
             }
         }
 
-        /// <summary>"root\CIMV2", "\\.\root\cimv2", "//./root/cimv2/" all become "root\cimv2"-like paths; null or empty is WMI's default.</summary>
+        /// <summary>A namespace path such as "root\CIMV2", trimmed; null or empty is WMI's default.</summary>
         public static string NormalizeNamespace(string? scope)
         {
-            string path = (scope ?? string.Empty).Trim().Replace('/', '\\');
-            if (path.StartsWith("\\\\", StringComparison.Ordinal))
-            {
-                int serverEnd = path.IndexOf('\\', 2);
-                path = serverEnd < 0 ? string.Empty : path.Substring(serverEnd + 1);
-            }
-            path = path.Trim('\\');
+            string path = (scope ?? string.Empty).Trim();
             return path.Length == 0 ? "root\\cimv2" : path;
         }
 

@@ -1,4 +1,4 @@
-// Stand-in for WMI's System.Management (Windows only; Mono's is empty), answering from the machine file named by SSU_MACHINE.
+// Stand-in for System.Management's ManagementDateTimeConverter: DMTF datetime text to DateTime.
 using System.Globalization;
 
 namespace System.Management
@@ -7,9 +7,9 @@ namespace System.Management
     {
         /// <summary>
         /// Converts a DMTF datetime yyyymmddHHMMSS.mmmmmmsUUU (exactly 25 characters). A field written all in '*'
-        /// takes DateTime.MinValue's part (year 1, month 1, day 1, zero time). UTC offset "***" returns the value as
-        /// written; otherwise the value is moved from its offset (sUUU minutes) to the local time zone. The result's
-        /// Kind is Unspecified. Bad input throws ArgumentOutOfRangeException.
+        /// takes DateTime.MinValue's part (year 1, month 1, day 1, zero time). The value is moved from its UTC offset
+        /// (sUUU minutes) to the local time zone. The result's Kind is Unspecified. Bad input throws
+        /// ArgumentOutOfRangeException.
         /// </summary>
         public static DateTime ToDateTime(string dmtfDate)
         {
@@ -30,10 +30,6 @@ namespace System.Management
             try
             {
                 DateTime value = new DateTime(year, month, day, hour, minute, second).AddTicks(microseconds * 10L);
-                if (offsetText == "***")
-                {
-                    return value;
-                }
                 if ((sign != '+' && sign != '-') || !AllDigits(offsetText))
                 {
                     throw Bad();

@@ -67,8 +67,6 @@ namespace System.Management
             this.property = property;
         }
 
-        public string Name => property.Name;
-
         public object? Value => property.Snapshot();
     }
 

@@ -86,7 +86,7 @@ namespace System.Management
                 return index < objects.Count;
             }
 
-            public void Reset()
+            void IEnumerator.Reset()
             {
                 index = -1;
             }
@@ -138,7 +138,7 @@ namespace System.Management
     /// <summary>A WMI failure; Message carries WMI's text, e.g. "Invalid namespace " (with its trailing blank).</summary>
     public class ManagementException : SystemException
     {
-        public ManagementException(string message)
+        internal ManagementException(string message)
             : base(message)
         {
         }

@@ -8,7 +8,7 @@ using System.Text.RegularExpressions;
 namespace System.Management
 {
     /// <summary>
-    /// Runs the WQL the callers send: SELECT * FROM Class [WHERE cond AND cond ...] (operators =, !=, &lt;&gt;, LIKE)
+    /// Runs the WQL the callers send: SELECT * FROM Class [WHERE cond AND cond ...] (operators =, !=, LIKE)
     /// including the __Namespace pseudo-class, and ASSOCIATORS OF {Class.Key='value'} WHERE AssocClass = X.
     /// </summary>
     internal static class Wql
@@ -255,7 +255,7 @@ namespace System.Management
                 {
                     return false;
                 }
-                if (reader.Symbol("!=") || reader.Symbol("<>"))
+                if (reader.Symbol("!="))
                 {
                     op = Operator.NotEqual;
                 }
@@ -285,7 +285,7 @@ namespace System.Management
         /// <summary>A cursor over WQL text; every read skips leading white space and moves only on success.</summary>
         private sealed class Reader
         {
-            private static readonly Regex NumberPattern = new Regex(@"\G[-+]?(\d+(\.\d*)?|\.\d+)([eE][-+]?\d+)?", RegexOptions.CultureInvariant);
+            private static readonly Regex NumberPattern = new Regex(@"\G\d+", RegexOptions.CultureInvariant);
 
             private readonly string text;
             private int position;
@@ -347,11 +347,11 @@ namespace System.Management
                 return name;
             }
 
-            /// <summary>A quoted string ('…' or "…", with \\ \' \" escapes), a bare number, or TRUE / FALSE.</summary>
+            /// <summary>A quoted string ('…', with \\ \' \" escapes) or a bare whole number.</summary>
             public string? Literal()
             {
                 SkipSpace();
-                if (position < text.Length && (text[position] == '\'' || text[position] == '"'))
+                if (position < text.Length && text[position] == '\'')
                 {
                     return Quoted();
                 }
@@ -361,21 +361,16 @@ namespace System.Management
                     position += number.Length;
                     return number.Value;
                 }
-                if (Keyword("TRUE"))
-                {
-                    return "True";
-                }
-                return Keyword("FALSE") ? "False" : null;
+                return null;
             }
 
             private string? Quoted()
             {
-                char quote = text[position];
                 var value = new StringBuilder();
                 for (int i = position + 1; i < text.Length; i++)
                 {
                     char c = text[i];
-                    if (c == quote)
+                    if (c == '\'')
                     {
                         position = i + 1;
                         return value.ToString();

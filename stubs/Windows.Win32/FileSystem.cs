@@ -1,4 +1,4 @@
-// Stands in for the CsWin32-generated Windows API layer and the disk device behind it, answering from the machine file named by SSU_MACHINE.
+// Stands in for CsWin32's CreateFile flags and the DISK_CACHE_INFORMATION structure that IOCTL_DISK_GET_CACHE_INFORMATION fills.
 using System;
 using System.Runtime.InteropServices;
 using Windows.Win32.Foundation;
@@ -30,51 +30,17 @@ namespace Windows.Win32.Storage.FileSystem
         FILE_ATTRIBUTE_NORMAL = 0x00000080,
     }
 
-    /// <summary>The disk's cache retention priority, as the device reports it (an int in the structure).</summary>
-    public enum DISK_CACHE_RETENTION_PRIORITY
-    {
-        EqualPriority = 0,
-        KeepPrefetchedData = 1,
-        KeepReadData = 2,
-    }
-
-    /// <summary>Output of IOCTL_DISK_GET_CACHE_INFORMATION; laid out as Windows' structure (24 bytes).</summary>
-    [StructLayout(LayoutKind.Sequential)]
+    /// <summary>
+    /// Output of IOCTL_DISK_GET_CACHE_INFORMATION, 24 bytes as on Windows. Windows' fields are declared up to the
+    /// retention priorities the program reads (ints it casts to its own enum); Size keeps the prefetch fields' room.
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential, Size = 24)]
     public struct DISK_CACHE_INFORMATION
     {
-        public BOOLEAN ParametersSavable;
+        internal BOOLEAN ParametersSavable;
         public BOOLEAN ReadCacheEnabled;
         public BOOLEAN WriteCacheEnabled;
-        public DISK_CACHE_RETENTION_PRIORITY ReadRetentionPriority;
-        public DISK_CACHE_RETENTION_PRIORITY WriteRetentionPriority;
-        public ushort DisablePrefetchTransferLength;
-        public BOOLEAN PrefetchScalar;
-        /// <summary>Windows' unnamed union: ScalarPrefetch when PrefetchScalar is set, BlockPrefetch otherwise.</summary>
-        public PrefetchUnion Anonymous;
-
-        [StructLayout(LayoutKind.Explicit)]
-        public struct PrefetchUnion
-        {
-            [FieldOffset(0)]
-            public ScalarPrefetchLimits ScalarPrefetch;
-
-            [FieldOffset(0)]
-            public BlockPrefetchLimits BlockPrefetch;
-        }
-
-        [StructLayout(LayoutKind.Sequential)]
-        public struct ScalarPrefetchLimits
-        {
-            public ushort Minimum;
-            public ushort Maximum;
-            public ushort MaximumBlocks;
-        }
-
-        [StructLayout(LayoutKind.Sequential)]
-        public struct BlockPrefetchLimits
-        {
-            public ushort Minimum;
-            public ushort Maximum;
-        }
+        public int ReadRetentionPriority;
+        public int WriteRetentionPriority;
     }
 }

@@ -49,13 +49,13 @@ namespace Windows.Win32
             if (!(hDevice is DiskHandle device) || device.IsInvalid || device.IsClosed)
             {
                 SetLastError(ERROR_INVALID_HANDLE);
-                return false;
+                return new BOOL(false);
             }
             XElement? cache = device.Disk.Element("cache");
             if (dwIoControlCode != IOCTL_DISK_GET_CACHE_INFORMATION || cache == null)
             {
                 SetLastError(ERROR_INVALID_FUNCTION);
-                return false;
+                return new BOOL(false);
             }
 
             DISK_CACHE_INFORMATION info = new DISK_CACHE_INFORMATION
@@ -63,23 +63,17 @@ namespace Windows.Win32
                 ParametersSavable = Flag(cache, "parametersSavable"),
                 ReadCacheEnabled = Flag(cache, "readCacheEnabled"),
                 WriteCacheEnabled = Flag(cache, "writeCacheEnabled"),
-                ReadRetentionPriority = (DISK_CACHE_RETENTION_PRIORITY)Number(cache, "readRetentionPriority"),
-                WriteRetentionPriority = (DISK_CACHE_RETENTION_PRIORITY)Number(cache, "writeRetentionPriority"),
-                DisablePrefetchTransferLength = (ushort)Number(cache, "disablePrefetchTransferLength"),
-                PrefetchScalar = Flag(cache, "prefetchScalar"),
+                ReadRetentionPriority = Number(cache, "readRetentionPriority"),
+                WriteRetentionPriority = Number(cache, "writeRetentionPriority"),
             };
-            // BlockPrefetch's Minimum and Maximum share the first two words of ScalarPrefetch.
-            info.Anonymous.ScalarPrefetch.Minimum = (ushort)Number(cache, "minimum");
-            info.Anonymous.ScalarPrefetch.Maximum = (ushort)Number(cache, "maximum");
-            info.Anonymous.ScalarPrefetch.MaximumBlocks = (ushort)Number(cache, "maximumBlocks");
             MemoryMarshal.Write(lpOutBuffer, ref info);
             lpBytesReturned = (uint)Marshal.SizeOf<DISK_CACHE_INFORMATION>();
-            return true;
+            return new BOOL(true);
         }
 
-        private static bool Flag(XElement cache, string name)
+        private static BOOLEAN Flag(XElement cache, string name)
         {
-            return string.Equals((string?)cache.Attribute(name), "true", StringComparison.OrdinalIgnoreCase);
+            return new BOOLEAN(string.Equals((string?)cache.Attribute(name), "true", StringComparison.OrdinalIgnoreCase));
         }
 
         private static int Number(XElement cache, string name)
