@@ -163,7 +163,7 @@ namespace SSU
                 switch (selectionItem1)
                 {
                     case "Summary View":
-                        summaryInfo.SearchTreeView(searchText);
+                        SyncContext.Send(delegate { summaryInfo.SearchTreeView(searchText); }, null);
                         break;
                     case "Detailed View":
                         systemInfo.SearchTreeView(searchText);

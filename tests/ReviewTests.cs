@@ -39,36 +39,50 @@ namespace SSU.Tests
         }
 
         [Fact]
-        public void TypedSearchAppliesAndOrNotLeadingNotWildcardAndParentheses()
+        public void TypedSearchAppliesAndOrNotLeadingNotWildcardAndParenthesesInBothViews()
         {
             SystemInfo systemInfo = new SystemInfo();
+            SummaryInfo summaryInfo = new SummaryInfo();
             ComputerDetails scan = Rows();
             systemInfo.SetComputerInfo(scan);
+            summaryInfo.SetComputerInfo(scan);
             using (Form form = new Form())
             {
-                form.Controls.Add(new ReviewView(systemInfo, null, new SaveDisplay()));
+                form.Controls.Add(new ReviewView(systemInfo, summaryInfo, new SaveDisplay()));
                 form.Show();
                 TextBox searchBox = Find<TextBox>(form, "SearchBox");
-                ListView details = Find<ListView>(systemInfo, "SystemDetails");
-                // Clearing the box ends the view switch, and the first key typed then starts no search.
-                searchBox.Text = "";
-                PumpUntil(() => false, 0.3);
-                searchBox.Text = "b";
-                PumpUntil(() => false, 0.3);
+                // The Summary view opens first. Clearing the box returns every row.
+                Type(searchBox, () => Find<ListView>(summaryInfo, "summaryView").Items.Cast<ListViewItem>().Select(x => x.SubItems[1].Text), new Dictionary<string, string[]>
+                {
+                    ["board"] = new[] { "Board Maker" },
+                    [""] = new[] { "x64-based PC", "Board Maker" },
+                });
 
-                foreach (var search in new Dictionary<string, string[]>
+                Find<ComboBox>(form, "selectionView").SelectedItem = "Detailed View";
+                ListView details = Find<ListView>(systemInfo, "SystemDetails");
+                Type(searchBox, () => Shown(details), new Dictionary<string, string[]>
                 {
                     ["bios AND NOT version"] = new[] { "BIOS Mode=UEFI" },
                     ["uefi OR speaker"] = new[] { "BIOS Mode=UEFI", "Sound Card=Speaker" },
                     ["NOT computer AND bios"] = new[] { "BIOS Mode=UEFI", "BIOS Version=1.2.3" },
                     ["x*-based"] = new[] { "System Type=x64-based PC" },
                     ["(version OR sound) AND NOT mode"] = new[] { "BIOS Version=1.2.3", "Sound Card=Speaker" },
-                })
-                {
-                    searchBox.Text = search.Key;
-                    PumpUntil(() => Shown(details).SequenceEqual(search.Value));
-                    Assert.Equal(search.Value, Shown(details));
-                }
+                });
+            }
+        }
+
+        private static void Type(TextBox searchBox, Func<IEnumerable<string>> shown, Dictionary<string, string[]> searches)
+        {
+            // Clearing the box ends the view switch, and the first key typed then starts no search.
+            searchBox.Text = "";
+            PumpUntil(() => false, 0.3);
+            searchBox.Text = "b";
+            PumpUntil(() => false, 0.3);
+            foreach (var search in searches)
+            {
+                searchBox.Text = search.Key;
+                PumpUntil(() => shown().SequenceEqual(search.Value));
+                Assert.Equal(search.Value, shown());
             }
         }
 
