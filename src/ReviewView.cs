@@ -140,7 +140,7 @@ namespace SSU
                     selectionItem1 = selectionView.Items[0].ToString();
                     selectionView.Text = selectionItem1;
                 }
-                reviewBody.Controls.Clear();
+                SyncContext.Send(delegate { reviewBody.Controls.Clear(); }, null);
                 string searchText = SearchBox.Text;
                 if (bViewSwitch)
                 {
