@@ -53,10 +53,10 @@ namespace SSU
             TraceObj _tobj = new TraceObj();
             Int32 StepValue = 10;
             System.Management.ManagementObjectSearcher s = null;
+            ManagementObjectCollection coll = null;
             try
             {
                 s = new System.Management.ManagementObjectSearcher("root\\CIMV2", "SELECT * FROM Win32_NetworkAdapter WHERE PhysicalAdapter != 'FALSE'");
-                ManagementObjectCollection coll = null;
                 SafeGet(s, ref coll);
 
                 // The budget is 10 steps per physical adapter plus 3. For 2 adapters that is 23
@@ -65,7 +65,7 @@ namespace SSU
                     CurrentMax += (coll.Count * StepValue) + 3;
             }
             catch (System.Exception ex) { _tobj.Error(ex); CurrentMax += StepValue; }
-            finally { s?.Dispose(); }
+            finally { coll?.Dispose(); s?.Dispose(); }
             return CurrentMax;
 
         }
@@ -74,10 +74,10 @@ namespace SSU
             TraceObj _tobj = new TraceObj();
             Int32 StepValue = 6;
             System.Management.ManagementObjectSearcher s = null;
+            ManagementObjectCollection coll = null;
             try
             {
                 s = new System.Management.ManagementObjectSearcher("root\\CIMV2", "SELECT * FROM Win32_VideoController");
-                ManagementObjectCollection coll = null;
                 SafeGet(s, ref coll);
 
                 // The budget is 6 steps per video controller plus 1. For 2 controllers that is 13
@@ -86,7 +86,7 @@ namespace SSU
                     CurrentMax += (coll.Count * StepValue) + 1;
             }
             catch (System.Exception ex) { _tobj.Error(ex); CurrentMax += 1; }
-            finally { s?.Dispose(); }
+            finally { coll?.Dispose(); s?.Dispose(); }
             return CurrentMax;
         }
         /// <summary>
@@ -160,12 +160,13 @@ namespace SSU
             TraceObj _tobj = new TraceObj();
             String PCISlot = ToolResource.notAvail;
             String HardwarePath = " ";
+            RegistryKey regkey = null;
 
             try
             {
                 // The PnP device ID is used as the path under the Enum key. If the key is absent,
                 // the result stays plain "not available" with no slot or bus text.
-                RegistryKey regkey = Registry.LocalMachine.OpenSubKey(@"SYSTEM\CurrentControlSet\Enum\" + pnpDeviceID);
+                regkey = Registry.LocalMachine.OpenSubKey(@"SYSTEM\CurrentControlSet\Enum\" + pnpDeviceID);
                 if (regkey != null)
                 {
                     object UINumber = regkey.GetValue("UINumber");
@@ -211,6 +212,7 @@ namespace SSU
             {
                 _tobj.Error(ex);
             }
+            finally { regkey?.Close(); }
             return PCISlot;
         }
         /// <summary>
@@ -230,6 +232,8 @@ namespace SSU
             ManagementObjectSearcher mcS = null;
 
             ManagementObjectSearcher mcSdrv = null;
+            ManagementObjectCollection.ManagementObjectEnumerator searchEnumDrv = null;
+            ManagementObjectCollection.ManagementObjectEnumerator dserarchEnum = null;
             try
             {
                 // Backslashes and quotes are escaped for WQL, because PnP device IDs contain
@@ -237,7 +241,6 @@ namespace SSU
                 string sQuery = "SELECT * FROM WIN32_PNPSignedDriver WHERE DeviceClass='" + DeviceClass.Replace(@"\", @"\\").Replace("'", @"\'") + "' AND DeviceID='" + pnpDeviceID.Replace(@"\", @"\\").Replace("'", @"\'") + "'";
                 mcSdrv = new System.Management.ManagementObjectSearcher("root\\CIMV2", sQuery);
 
-                ManagementObjectCollection.ManagementObjectEnumerator searchEnumDrv = null;
                 // Only the first matching signed-driver record is used.
                 if (SafeGet(mcSdrv, ref searchEnumDrv) && searchEnumDrv != null && searchEnumDrv.MoveNext())
                 {
@@ -259,7 +262,6 @@ namespace SSU
                     {
                         Driver = ToolResource.unknown;
                         mcS = new System.Management.ManagementObjectSearcher("root\\CIMV2", "SELECT * FROM Win32_SystemDriver WHERE Name= '" + serviceName.Replace(@"\", @"\\").Replace("'", @"\'") + "'");
-                        ManagementObjectCollection.ManagementObjectEnumerator dserarchEnum = null;
                         if (SafeGet(mcS, ref dserarchEnum) && dserarchEnum != null && dserarchEnum.MoveNext())
                         {
                             ManagementObject services = (ManagementObject)dserarchEnum.Current;
@@ -285,7 +287,7 @@ namespace SSU
             {
                 _tobj.Error(ex);
             }
-            finally { mcSdrv?.Dispose(); mcS?.Dispose(); }
+            finally { searchEnumDrv?.Dispose(); dserarchEnum?.Dispose(); mcSdrv?.Dispose(); mcS?.Dispose(); }
             // Driver, path and location nodes are added even when a lookup failed, so every
             // adapter shows the same fields. The return value reports only whether signed-driver
             // data was found.
@@ -694,7 +696,7 @@ namespace SSU
                                                        "Not Applicable",
                                                        "Power Off",
                                                        "Offline",
-                                                       "ArrayWithOffset Duty",
+                                                       "Off Duty",
                                                        "Degraded",
                                                        "Not Installed",
                                                        "Install Error",

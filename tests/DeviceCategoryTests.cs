@@ -13,12 +13,25 @@ namespace SSU.Tests
             return Child(node, name)?.Value;
         }
 
+        /// <summary>
+        /// A partition of the first drive holding one logical disk with the given free space.
+        /// </summary>
+        private static string Partition(string partition, string logicalDisk, string freeSpace)
+        {
+            return Instance("Win32_DiskPartition", Prop("DeviceID", partition))
+                + Instance("Win32_DiskDriveToDiskPartition", Prop("Antecedent", @"Win32_DiskDrive.DeviceID='\\.\PHYSICALDRIVE0'", "ref"), Prop("Dependent", "Win32_DiskPartition.DeviceID='" + partition + "'", "ref"))
+                + Instance("Win32_LogicalDisk", Prop("DeviceID", logicalDisk), freeSpace)
+                + Instance("Win32_LogicalDiskToPartition", Prop("Antecedent", "Win32_DiskPartition.DeviceID='" + partition + "'", "ref"), Prop("Dependent", "Win32_LogicalDisk.DeviceID='" + logicalDisk + "'", "ref"));
+        }
+
         [Fact]
         public void StorageShowsSizeAndThePolicyOfTheDriveCache()
         {
             Use("<namespace name=\"root\\CIMV2\">"
                 + Instance("Win32_DiskDrive", Prop("DeviceID", @"\\.\PHYSICALDRIVE0"), Prop("Model", "Fast SSD"), Prop("Size", "512110190592", "uint64"))
                 + Instance("Win32_DiskDrive", Prop("DeviceID", @"\\.\PHYSICALDRIVE1"), Prop("Model", "Big HDD"), Prop("Size", "2000396321280", "uint64"))
+                + Partition("Disk #0, Partition #0", "C:", Prop("FreeSpace", "1610612736", "uint64"))
+                + Partition("Disk #0, Partition #1", "E:", "<property name=\"FreeSpace\" type=\"uint64\" null=\"true\"/>")
                 + "</namespace>"
                 + "<disk path=\"\\\\.\\PHYSICALDRIVE0\"><cache readCacheEnabled=\"true\" writeCacheEnabled=\"false\" readRetentionPriority=\"2\" writeRetentionPriority=\"1\"/></disk>"
                 + "<disk path=\"\\\\.\\PHYSICALDRIVE1\"/>");
@@ -27,6 +40,7 @@ namespace SSU.Tests
             NodeDetails ssd = storage.ChildNodes.Find(x => x.Name == "Fast SSD");
 
             Assert.Equal("476.94 GB", Value(ssd, Storage.Size));
+            Assert.Equal("1.5 GB", Value(ssd, Storage.SizeAvailable));
             Assert.Equal("Read cache: " + ToolResource.Enabled + ", Write cache: " + ToolResource.Disabled + ", Read retention: KeepReadData, Write retention: KeepPrefetchedData", Value(ssd, Storage.Policies));
             Assert.Equal(ToolResource.notAvail, Value(storage.ChildNodes.Find(x => x.Name == "Big HDD"), Storage.Policies));
         }

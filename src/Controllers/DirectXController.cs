@@ -19,8 +19,11 @@ namespace SSU.Controllers
                 // The fixed file name means each scan overwrites the previous report.
                 DirectXLogPath = System.IO.Path.GetTempPath() + "SSUDxDiagLog.txt";
 
-                //run dxdiag
-                _ = System.Diagnostics.Process.Start("C:\\Windows\\System32\\dxdiag.exe", DirectXLogPath)?.WaitForExit(30000);
+                //run dxdiag, saving its report as text
+                using (System.Diagnostics.Process dxdiag = System.Diagnostics.Process.Start("C:\\Windows\\System32\\dxdiag.exe", $"/t \"{DirectXLogPath}\""))
+                {
+                    _ = dxdiag?.WaitForExit(30000);
+                }
 
                 //check log file creation - wait for a maximum of 30 seconds
                 int counter = 0;

@@ -35,13 +35,14 @@ public class WMIClassesController : IWMIClassesController
     public string CalculateFreeSpace(IEnumerable<ManagementObject> logicalDisks)
     {
         // Sums FreeSpace across the given disks as a 64-bit byte count. For example, 100 and 250
-        // give "350". An empty sequence gives "0".
+        // give "350". An empty sequence gives "0", and a disk without FreeSpace, such as a raw
+        // volume, adds nothing.
         _ = new TraceObj();
         Int64 total = 0;
         foreach (ManagementObject wmiLogicalDisk in logicalDisks)
         {
             var value = GetPropertyValue(wmiLogicalDisk, "FreeSpace");
-            total += Convert.ToInt64(value);
+            total += value == SSU.Resources.Format.ToolResource.notAvail ? 0 : Convert.ToInt64(value);
         }
         return Convert.ToString(total);
     }
@@ -110,7 +111,8 @@ public class WMIClassesController : IWMIClassesController
         // Splits the ';'-joined code list and maps each code to the resource key
         // "PowerManagementCapabilities" plus the code. For example, "1;3" looks up
         // PowerManagementCapabilities1 and PowerManagementCapabilities3 and joins their texts with
-        // ", ". When no text was produced, this returns "not available".
+        // ", "; a code without a text is skipped. When no text was produced, this returns "not
+        // available".
         _ = new TraceObj();
         string powerManagementCapabilities = string.Empty;
         var resourceMan = SSU.Resources.Format.Processor.ResourceManager;
@@ -118,13 +120,12 @@ public class WMIClassesController : IWMIClassesController
         var capabilities = capabilitiesList.Split(';');
         foreach (var capability in capabilities)
         {
-            // The separator is added before looking up the code, so it is appended whenever
-            // earlier text exists.
-            if (powerManagementCapabilities != "")
+            // The separator is added only when earlier text exists and this code has a text.
+            var powerManagementCapability = resourceMan.GetString($"PowerManagementCapabilities{capability}");
+            if (powerManagementCapabilities != "" && powerManagementCapability != null)
             {
                 powerManagementCapabilities = $"{powerManagementCapabilities}, ";
             }
-            var powerManagementCapability = resourceMan.GetString($"PowerManagementCapabilities{capability}");
             if (powerManagementCapability != null)
             {
                 powerManagementCapabilities = $"{powerManagementCapabilities}{powerManagementCapability}";
@@ -711,6 +712,8 @@ public class WMIClassesController : IWMIClassesController
         {
             smBios.Add(data);
         }
+        queryResponse.Dispose();
+        query.Dispose();
         return smBios;
     }
 
@@ -732,6 +735,8 @@ public class WMIClassesController : IWMIClassesController
         {
             lmsVersion.Add(data);
         }
+        queryResponse.Dispose();
+        query.Dispose();
         return lmsVersion;
     }
 
@@ -755,6 +760,8 @@ public class WMIClassesController : IWMIClassesController
         {
             lmsVersion.Add(data);
         }
+        queryResponse.Dispose();
+        query.Dispose();
         return lmsVersion;
     }
 
@@ -1011,12 +1018,12 @@ public class WMIClassesController : IWMIClassesController
     }
 
     /// <summary>
-    /// Puts a backslash before each single quote so the value can sit inside a quoted WQL literal.
-    /// A null value stays null.
+    /// Puts a backslash before each backslash and single quote so the value can sit inside a
+    /// quoted WQL literal. A null value stays null.
     /// </summary>
     private static string EscapeWqlValue(string value)
     {
-        return value?.Replace("'", "\\'");
+        return value?.Replace("\\", "\\\\").Replace("'", "\\'");
     }
 
     /// <summary>

@@ -164,8 +164,8 @@ namespace System.Management
         }
 
         /// <summary>
-        /// Parses Class.Key='value': the value runs from the first =' to the last '. In a query \' stands for ';
-        /// other backslashes stay as written. Null when the text is not such a path.
+        /// Parses Class.Key='value': the value runs from the first =' to the last '. In a query \' stands for ',
+        /// \\ for \ and \" for "; other backslashes stay as written. Null when the text is not such a path.
         /// </summary>
         private static ObjectRef? ParseRef(string text, bool unescapeQuotes)
         {
@@ -178,7 +178,7 @@ namespace System.Management
             string value = text.Substring(head.Length, last - head.Length);
             if (unescapeQuotes)
             {
-                value = value.Replace("\\'", "'");
+                value = Regex.Replace(value, @"\\([\\'""])", "$1");
             }
             return new ObjectRef(head.Groups["class"].Value, head.Groups["key"].Value, value);
         }
