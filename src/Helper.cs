@@ -52,7 +52,7 @@ namespace SSU
 
                 // Whole numbers print without decimals and fractional ones with two; for example
                 // 1073741824 bytes gives "1 GB" and 1610612736 gives "1.50 GB".
-                if (weGotGB.ToString().Contains("."))
+                if (weGotGB.ToString(System.Globalization.CultureInfo.InvariantCulture).Contains("."))
                 {
                     return Helper.SetWithMeasurementTag(string.Format("{0:0.00}", weGotGB), ToolResource.Gigabytes);
                 }
@@ -77,7 +77,7 @@ namespace SSU
                 // example 2048 gives 2.
                 double weGotMB = Helper.ConvertByteToMB(System.Convert.ToDouble(propertyValue));
 
-                if (weGotMB.ToString().Contains("."))
+                if (weGotMB.ToString(System.Globalization.CultureInfo.InvariantCulture).Contains("."))
                 {
                     return Helper.SetWithMeasurementTag(string.Format("{0:0.00}", weGotMB), ToolResource.Megabytes);
                 }
@@ -100,7 +100,7 @@ namespace SSU
                 // For example 2400 MHz gives 2.4 and displays as "2.40".
                 double weGotGHz = System.Convert.ToDouble(propertyValue) * 0.001;
 
-                if (weGotGHz.ToString().Contains("."))
+                if (weGotGHz.ToString(System.Globalization.CultureInfo.InvariantCulture).Contains("."))
                 {
                     return Helper.SetWithMeasurementTag(string.Format("{0:0.00}", weGotGHz), ToolResource.GigaHertz);
                 }
@@ -117,16 +117,16 @@ namespace SSU
         {
             try
             {                
-                // The input is hexadecimal text, and only the low byte is used; for example "C"
+                // The input is decimal text, and only the low byte is used; for example "12"
                 // gives 12, shown as "1.2 V".
-                byte[] weGotVoltage = BitConverter.GetBytes(ulong.Parse(propertyValue, System.Globalization.NumberStyles.HexNumber));
+                byte[] weGotVoltage = BitConverter.GetBytes(ulong.Parse(propertyValue));
 
                 // A ulong always yields 8 bytes, so this branch is always taken.
                 if (weGotVoltage.Length == 8)
                 {
-                    // Insert(1, ".") assumes at least two digits; a single-digit byte such as 5
-                    // gives "5." and a three-digit byte such as 120 gives "1.20".
-                    return Helper.SetWithMeasurementTag(weGotVoltage[0].ToString().Insert(1, "."), ToolResource.Volts);
+                    // The byte is in tenths of a volt; for example 5 gives "0.5" and 120 gives
+                    // "12.0".
+                    return Helper.SetWithMeasurementTag((weGotVoltage[0] / 10.0).ToString("0.0", System.Globalization.CultureInfo.InvariantCulture), ToolResource.Volts);
                 }
 
                 return null;
@@ -214,8 +214,8 @@ namespace SSU
                 processStartInfo.FileName = "edge.exe";
                 processStartInfo.UseShellExecute = true;
                 processStartInfo.Arguments = (target);
-                Process.Start(processStartInfo);
-                bSuccess = true;
+                // A null process means none was started.
+                bSuccess = Process.Start(processStartInfo) != null;
             }
             catch (System.Exception )
             {            

@@ -114,8 +114,12 @@ namespace SSU
 
         private void Search(object stateInfo)
         {
-            // Tells any running search to stop before this one waits its turn.
-            systemInfo.m_StopSearch = true;
+            // Tells any running search to stop before this one waits its turn. A view built with
+            // only summary data has no detailed search to stop.
+            if (systemInfo != null)
+            {
+                systemInfo.m_StopSearch = true;
+            }
             Interlocked.Increment(ref ThreadCount);
             autoReset.WaitOne();
             // More than one pending request means a newer one is queued. This run then searches
@@ -124,24 +128,29 @@ namespace SSU
             {
                 bSearch = false;
             }
-            else
+            else if (systemInfo != null)
             {
                 systemInfo.m_StopSearch = false;
             }
             if (bSearch || bViewSwitch)
             {
                 string selectionItem1 = "";
-                if (selectionView.SelectedItem != null)
+                // The view and the search text are read on the interface thread.
+                SyncContext.Send(delegate
                 {
-                    selectionItem1 = selectionView.SelectedItem.ToString();
-                }
-                else
-                {
-                    selectionItem1 = selectionView.Items[0].ToString();
-                    selectionView.Text = selectionItem1;
-                }
+                    if (selectionView.SelectedItem != null)
+                    {
+                        selectionItem1 = selectionView.SelectedItem.ToString();
+                    }
+                    else
+                    {
+                        selectionItem1 = selectionView.Items[0].ToString();
+                        selectionView.Text = selectionItem1;
+                    }
+                }, null);
                 SyncContext.Send(delegate { reviewBody.Controls.Clear(); }, null);
-                string searchText = SearchBox.Text;
+                string searchText = "";
+                SyncContext.Send(delegate { searchText = SearchBox.Text; }, null);
                 if (bViewSwitch)
                 {
                     bViewSwitch = false;

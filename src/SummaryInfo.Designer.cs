@@ -35,7 +35,8 @@ namespace SSU
             System.Windows.Forms.ListViewGroup listViewGroup5 = new System.Windows.Forms.ListViewGroup(Resources.Format.SummaryPage.StorageHeader, System.Windows.Forms.HorizontalAlignment.Left);
             System.Windows.Forms.ListViewGroup listViewGroup6 = new System.Windows.Forms.ListViewGroup(Resources.Format.SummaryPage.ThirdPartyLogHeader, System.Windows.Forms.HorizontalAlignment.Left);
             System.Windows.Forms.ListViewGroup listViewGroup7 = new System.Windows.Forms.ListViewGroup(Resources.Format.SummaryPage.ManagementEngineHeader, System.Windows.Forms.HorizontalAlignment.Left);
-            this.CopyMenu = new System.Windows.Forms.ContextMenuStrip();
+            this.components = new System.ComponentModel.Container();
+            this.CopyMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.copyToolSelectAll = new System.Windows.Forms.ToolStripMenuItem();
             this.copyToolCopy = new System.Windows.Forms.ToolStripMenuItem();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();

@@ -421,8 +421,8 @@ namespace SSU
                     
                     string driveManufacturer = Resources.Format.ToolResource.notAvail;
                     // The fourth storage column takes its value from the child named
-                    // Storage.DriverVersion.
-                    NodeDetails DriveManufacturer = storageNode.ChildNodes.Find(x => x.Name == Resources.Format.Storage.DriverVersion);
+                    // Storage.Manufacturer.
+                    NodeDetails DriveManufacturer = storageNode.ChildNodes.Find(x => x.Name == Resources.Format.Storage.Manufacturer);
                     if (DriveManufacturer != null && !string.IsNullOrEmpty(DriveManufacturer.Value))
                     {
                         driveManufacturer = DriveManufacturer.Value;

@@ -21,6 +21,11 @@ namespace SSU
         private TreeNode m_RootNode = null;
 
         /// <summary>
+        /// The fixed-width font of log lines, made once and reused.
+        /// </summary>
+        private readonly Font m_LogFont = new Font("consolas", 10);
+
+        /// <summary>
         /// Public so another thread can abort a filter pass that is running.
         /// </summary>
         public bool m_StopSearch;
@@ -112,7 +117,8 @@ namespace SSU
         {
             SetSplitterDistanceUsingPercentage(savedDisplays);
 
-            if (SystemDetails.Columns.Count > 0)
+            // A single content column is not the item column, so its width is not kept.
+            if (SystemDetails.Columns.Count > 0 && !bOneColumnDetails)
             {
                 savedDisplays.Width01 = SystemDetails.Columns[0].Width;
             }
@@ -176,6 +182,7 @@ namespace SSU
                 bOneColumnDetails = true;
                 // -1 makes the ListView size the column to its longest item.
                 SystemDetails.Columns[0].Width = -1;
+                SystemDetails.Font = System.Windows.Forms.Control.DefaultFont;
             }
             else if (ParentString.Contains(SSU.Resources.Format.ThirdPartyLogs.ThirdPartyLogsRoot))
             {
@@ -183,7 +190,7 @@ namespace SSU
                 SystemDetails.Columns[0].Width = -1; //Auto fit column
                 // Log lines switch to a fixed-width font and go back to the default font for every
                 // other node.
-                SystemDetails.Font = new System.Drawing.Font("consolas", 10);
+                SystemDetails.Font = m_LogFont;
             }
             else
             {

@@ -52,7 +52,7 @@ namespace SSU
             // Elapsed time is measured from construction; for example 1.9 ms prints as 1 because
             // the cast truncates.
             TimeSpan dif = DateTime.Now.Subtract(m_Start);
-            Write(m_switch.TraceVerbose, " [" + m_Start.ToString("HH:mm:ss.fff") + "]  EXIT " + m_FunctionName + "   Execuction Time = " + (long)dif.TotalMilliseconds + "ms" );
+            Write(m_switch.TraceVerbose, " [" + m_Start.Add(dif).ToString("HH:mm:ss.fff") + "]  EXIT " + m_FunctionName + "   Execuction Time = " + (long)dif.TotalMilliseconds + "ms" );
         }
 
         public void Error ( string msg)

@@ -142,13 +142,15 @@ namespace SSU
             var hklm = Registry.LocalMachine;
             var legacyOsFlag = false;
             ManagementObjectSearcher? mojs = null;
+            ManagementObjectCollection? results = null;
 
             try
             {
                 String osType = CollectOSType();
                 mojs = new ManagementObjectSearcher(@"root\CIMV2", @"SELECT * FROM Win32_ComputerSystem");
 
-                foreach (var mojObject in mojs.Get())
+                results = mojs.Get();
+                foreach (var mojObject in results)
                 {
                     var mo = (ManagementObject)mojObject;
                     var pcSystemType = mo.GetPropertyValue("SystemType").ToString();
@@ -163,8 +165,9 @@ namespace SSU
             }
             finally
             {
-                // Releases the searcher even when the query throws; the exception still propagates
-                // out of the constructor.
+                // Releases the results and the searcher even when the query throws; the exception
+                // still propagates out of the constructor.
+                results?.Dispose();
                 mojs?.Dispose();
             }
 
@@ -178,6 +181,7 @@ namespace SSU
         {
             var key = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows NT\CurrentVersion");
             var osType = key?.GetValue("InstallationType")?.ToString();
+            key?.Dispose();
             return osType;
         }
 

@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using SSU.Resources.Format;
 using Xunit;
 using static SSU.Tests.MachineFile;
@@ -28,7 +30,7 @@ namespace SSU.Tests
         public void StorageShowsSizeAndThePolicyOfTheDriveCache()
         {
             Use("<namespace name=\"root\\CIMV2\">"
-                + Instance("Win32_DiskDrive", Prop("DeviceID", @"\\.\PHYSICALDRIVE0"), Prop("Model", "Fast SSD"), Prop("Size", "512110190592", "uint64"))
+                + Instance("Win32_DiskDrive", Prop("DeviceID", @"\\.\PHYSICALDRIVE0"), Prop("Model", "Fast SSD"), Prop("Manufacturer", "Contoso"), Prop("Size", "512110190592", "uint64"))
                 + Instance("Win32_DiskDrive", Prop("DeviceID", @"\\.\PHYSICALDRIVE1"), Prop("Model", "Big HDD"), Prop("Size", "2000396321280", "uint64"))
                 + Partition("Disk #0, Partition #0", "C:", Prop("FreeSpace", "1610612736", "uint64"))
                 + Partition("Disk #0, Partition #1", "E:", "<property name=\"FreeSpace\" type=\"uint64\" null=\"true\"/>")
@@ -36,13 +38,20 @@ namespace SSU.Tests
                 + "<disk path=\"\\\\.\\PHYSICALDRIVE0\"><cache readCacheEnabled=\"true\" writeCacheEnabled=\"false\" readRetentionPriority=\"2\" writeRetentionPriority=\"1\"/></disk>"
                 + "<disk path=\"\\\\.\\PHYSICALDRIVE1\"/>");
 
-            NodeDetails storage = Child(Gather("checkStorage"), Storage.StorageRoot);
+            NodeDetails root = Gather("checkStorage");
+            NodeDetails storage = Child(root, Storage.StorageRoot);
             NodeDetails ssd = storage.ChildNodes.Find(x => x.Name == "Fast SSD");
 
             Assert.Equal("476.94 GB", Value(ssd, Storage.Size));
             Assert.Equal("1.5 GB", Value(ssd, Storage.SizeAvailable));
             Assert.Equal("Read cache: " + ToolResource.Enabled + ", Write cache: " + ToolResource.Disabled + ", Read retention: KeepReadData, Write retention: KeepPrefetchedData", Value(ssd, Storage.Policies));
             Assert.Equal(ToolResource.notAvail, Value(storage.ChildNodes.Find(x => x.Name == "Big HDD"), Storage.Policies));
+
+            // The Summary view's row for the drive ends with its manufacturer.
+            SummaryInfo summary = new SummaryInfo();
+            summary.SetComputerInfo(new ComputerDetails(root, DateTime.Now));
+            ListViewItem row = Find<ListView>(summary, "summaryView").Items.Cast<ListViewItem>().Single(x => x.SubItems[1].Text == "Fast SSD");
+            Assert.Equal("Contoso", row.SubItems[3].Text);
         }
 
         [Fact]

@@ -69,6 +69,19 @@ namespace SSU.Tests
                     ["(version OR sound) AND NOT mode"] = new[] { "BIOS Version=1.2.3", "Sound Card=Speaker" },
                 });
             }
+
+            // A view of summary data alone searches its Summary view.
+            SummaryInfo summaryOnly = new SummaryInfo();
+            summaryOnly.SetComputerInfo(scan);
+            using (Form form = new Form())
+            {
+                form.Controls.Add(new ReviewView(null, summaryOnly, new SaveDisplay()));
+                form.Show();
+                Type(Find<TextBox>(form, "SearchBox"), () => Find<ListView>(summaryOnly, "summaryView").Items.Cast<ListViewItem>().Select(x => x.SubItems[1].Text), new Dictionary<string, string[]>
+                {
+                    ["board"] = new[] { "Board Maker" },
+                });
+            }
         }
 
         private static void Type(TextBox searchBox, Func<IEnumerable<string>> shown, Dictionary<string, string[]> searches)
