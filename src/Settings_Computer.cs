@@ -223,17 +223,16 @@ namespace SSU
             // UEFI BOOT is Type of EFI Boot DiskType.  Type is also of Type GPT disk type.
 
             ManagementObjectSearcher? biosModeSearcher = null;
+            ManagementObjectCollection? diskPartition = null;
             try
             {
                 biosModeSearcher = new ManagementObjectSearcher(@"root\CIMV2", "SELECT * FROM Win32_DiskPartition");
-                ManagementObjectCollection? diskPartition = null;
-                // SafeGet fills diskPartition, but the loop below runs Get() on the searcher a
-                // second time.
+                // SafeGet fills diskPartition, and the loop below iterates it.
                 if (SafeGet(biosModeSearcher, ref diskPartition))
                 {
                     if (diskPartition != null)
                     {
-                        foreach (ManagementObject wmi in biosModeSearcher.Get())
+                        foreach (ManagementObject wmi in diskPartition)
                         {
                             // Substring(0, 3) throws when the Type text is shorter than three
                             // characters; the catch below turns that into the not-available
@@ -256,6 +255,7 @@ namespace SSU
             }
             finally
             {
+                diskPartition?.Dispose();
                 biosModeSearcher?.Dispose();
             }
             return SSU.Resources.Format.ToolResource.notAvail;

@@ -19,8 +19,7 @@ namespace SSU
         private IDirectXController? directXHandler = null;
 
         /// <summary>
-        /// Maps a display label to a Win32_VideoController property and a conversion; "Color Table
-        /// Entries" and "Number of Colors" both read CurrentNumberOfColors.
+        /// Maps a display label to a Win32_VideoController property and a conversion.
         /// </summary>
         private List<NameValuePair> m_WMISettings = new List<NameValuePair>();
 
@@ -46,7 +45,7 @@ namespace SSU
             this.m_WMISettings.Add(new NameValuePair("Availability", "Availability", NameValueConversion.MAP, false));
             this.m_WMISettings.Add(new NameValuePair("Bits Per Pixel", "CurrentBitsPerPixel", NameValueConversion.NONE, false));
             this.m_WMISettings.Add(new NameValuePair("Caption", "Caption", NameValueConversion.NONE, true));
-            this.m_WMISettings.Add(new NameValuePair("Color Table Entries", "CurrentNumberOfColors", NameValueConversion.NONE, false));
+            this.m_WMISettings.Add(new NameValuePair("Color Table Entries", "ColorTableEntries", NameValueConversion.NONE, false));
             this.m_WMISettings.Add(new NameValuePair("PNP Device ID", "PNPDeviceID", NameValueConversion.NONE, false));
             this.m_WMISettings.Add(new NameValuePair("Driver Date", "DriverDate", NameValueConversion.NONE, false));
             this.m_WMISettings.Add(new NameValuePair("Driver Version", "DriverVersion", NameValueConversion.NONE, false));
@@ -106,11 +105,12 @@ namespace SSU
 
             Step();
 
+            List<ManagementObject>? collection = null;
             try
             {
                 // A null or non-List result ends the method after only the driver version row has
                 // been added.
-                List<ManagementObject>? collection = ((this.wmiClassHandler != null) ? this.wmiClassHandler.CollectVideoData() : new List<ManagementObject>()) as List<ManagementObject>;
+                collection = ((this.wmiClassHandler != null) ? this.wmiClassHandler.CollectVideoData() : new List<ManagementObject>()) as List<ManagementObject>;
 
                 if (collection == null)
                 {
@@ -176,6 +176,10 @@ namespace SSU
             catch (Exception e)
             {
                 log.Error(e);
+            }
+            finally
+            {
+                collection?.ForEach(x => x.Dispose());
             }
         }
 
@@ -340,6 +344,7 @@ namespace SSU
                 if (subkey != null)
                 {
                     object? valueObj = subkey.GetValue("Version");
+                    subkey.Close();
                     if (valueObj != null)
                     {
                         version = valueObj.ToString();

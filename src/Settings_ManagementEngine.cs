@@ -162,13 +162,14 @@ namespace SSU
                             meNode.Add(new NodeDetails() { Name = SSU.Resources.Format.ManagementEngine.MeLmsActive, Value = isLmsActive.ToString() },false);
 
                             List<ManagementObject> meLmsVersion64 = wmiClassHandler.CollectMeLmsVersion().ToList();
-                            List<ManagementObject> meLmsVersion32 = wmiClassHandler.CollectMeLmsVersion().ToList();
+                            List<ManagementObject> meLmsVersion32 = wmiClassHandler.CollectMeLmsVersionLocal().ToList();
 
                             if (meLmsVersion64 != null && meLmsVersion64.Count > 0)
                             {
                                 string lmsVersion = "";
-                                // The 32-bit list is used only when the 64-bit query returns more
-                                // than one entry; otherwise the first 64-bit entry is reported.
+                                // The 32-bit list, of Local Management Service entries only, is
+                                // used only when the 64-bit query returns more than one entry;
+                                // otherwise the first 64-bit entry is reported.
                                 if (meLmsVersion64.Count > 1 && meLmsVersion32 != null && meLmsVersion32.Count > 0)
                                 {
                                     lmsVersion = (string)meLmsVersion32[0]["DriverVersion"];
@@ -205,27 +206,38 @@ namespace SSU
             if (meNode != null)
             {
                 ManagementObject oobService = new ManagementClass(@"root\Intel_ME", "OOB_Service", null);
-                ManagementBaseObject oobState = oobService.InvokeMethod("GetProvisioningState", null, null);
-
-                // A missing Intel_ME namespace throws from InvokeMethod; that exception reaches
-                // Populate, which logs it and leaves the tree without the vPro node.
-                if (oobState == null || oobState.Properties["State"] == null)
+                try
                 {
-                    meNode.Add(new NodeDetails() { Name = SSU.Resources.Format.ManagementEngine.AmtActivated, Value = SSU.Resources.Format.ToolResource.notAvail },false);
+                    ManagementBaseObject oobState = oobService.InvokeMethod("GetProvisioningState", null, null);
+
+                    // A missing Intel_ME namespace throws from InvokeMethod; the catch below logs
+                    // it and keeps the vPro node with the rows gathered so far.
+                    if (oobState == null || oobState.Properties["State"].Value == null)
+                    {
+                        meNode.Add(new NodeDetails() { Name = SSU.Resources.Format.ManagementEngine.AmtActivated, Value = SSU.Resources.Format.ToolResource.notAvail },false);
+                    }
+                    else if (oobState.Properties["state"].Value.ToString() == "0") meNode.Add(new NodeDetails() { Name = SSU.Resources.Format.ManagementEngine.AmtActivated, Value = "Disabled" },false);
+                    else meNode.Add(new NodeDetails() { Name = SSU.Resources.Format.ManagementEngine.AmtActivated, Value = "Enabled" },false);
+
+                    ManagementBaseObject provInfo = oobService.InvokeMethod("GetProvisioningInfo", null, null);
+
+                    if (provInfo == null || provInfo.Properties["PKIDNSSuffix"].Value == null)
+                    {
+                        meNode.Add(new NodeDetails() { Name = SSU.Resources.Format.ManagementEngine.AmtPkiDnsSuffix, Value = SSU.Resources.Format.ToolResource.notAvail },false);
+                    }
+                    else
+                    {
+                        string pkiSuffix = provInfo.Properties["PKIDNSSuffix"].Value.ToString();
+                        meNode.Add(new NodeDetails() { Name = SSU.Resources.Format.ManagementEngine.AmtPkiDnsSuffix, Value = pkiSuffix },false);
+                    }
                 }
-                else if (oobState.Properties["state"].Value.ToString() == "0") meNode.Add(new NodeDetails() { Name = SSU.Resources.Format.ManagementEngine.AmtActivated, Value = "Disabled" },false);
-                else meNode.Add(new NodeDetails() { Name = SSU.Resources.Format.ManagementEngine.AmtActivated, Value = "Enabled" },false);
-
-                ManagementBaseObject provInfo = oobService.InvokeMethod("GetProvisioningInfo", null, null);
-
-                if (provInfo == null || provInfo.Properties["PKIDNSSuffix"] == null)
+                catch (Exception err)
                 {
-                    meNode.Add(new NodeDetails() { Name = SSU.Resources.Format.ManagementEngine.AmtPkiDnsSuffix, Value = SSU.Resources.Format.ToolResource.notAvail },false);
+                    trace.Error(err);
                 }
-                else
+                finally
                 {
-                    string pkiSuffix = provInfo.Properties["PKIDNSSuffix"].Value.ToString();
-                    meNode.Add(new NodeDetails() { Name = SSU.Resources.Format.ManagementEngine.AmtPkiDnsSuffix, Value = pkiSuffix },false);
+                    oobService.Dispose();
                 }
             }
             Step();

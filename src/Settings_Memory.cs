@@ -52,17 +52,16 @@ namespace SSU
             node.Name = Format.MemoryPopulate.Root;
 
             ManagementObjectSearcher osSearcher = null;
+            ManagementObjectCollection results = null;
 
             try
             {
                 osSearcher = new ManagementObjectSearcher(@"root\CIMV2", "SELECT * FROM Win32_OperatingSystem");
-                ManagementObjectCollection results = null;
 
-                // SafeGet is checked first, but the loop runs a fresh Get rather than iterating
-                // the results already fetched.
+                // SafeGet is checked first, and the loop then iterates the results it fetched.
                 if (Settings.SafeGet(osSearcher, ref results) && results != null && results.Count != 0)
                 {
-                    foreach (ManagementObject queryObjOS in osSearcher.Get())
+                    foreach (ManagementObject queryObjOS in results)
                     {
                         PopulateSettings(queryObjOS, ref node, m_OSSettings);
 
@@ -75,6 +74,7 @@ namespace SSU
             }
             finally
             {
+                results?.Dispose();
                 osSearcher?.Dispose();
             }
 

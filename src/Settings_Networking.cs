@@ -655,6 +655,7 @@ namespace SSU
                 if (dmixKey != null)
                 {
                     object? optionVersion = dmixKey.GetValue("Version");
+                    dmixKey.Close();
                     if (optionVersion != null)
                     {
                         version = optionVersion.ToString();
@@ -680,6 +681,7 @@ namespace SSU
                 if (dmixKey != null)
                 {
                     object? optionVersion = dmixKey.GetValue("OEMVersion");
+                    dmixKey.Close();
                     if (optionVersion != null)
                     {
                         version = optionVersion.ToString();
@@ -712,6 +714,7 @@ namespace SSU
                     object? iscsi = dmixKey.GetValue("InstalledDMIX_ISCSI");
                     object? powerShell = dmixKey.GetValue("InstalledDMIX_POWERSHELL");
                     object? snmp = dmixKey.GetValue("InstalledSNMP");
+                    dmixKey.Close();
 
                     if (ans != null && ans.ToString() == "1")
                     {
@@ -856,16 +859,15 @@ namespace SSU
                     string primary = wmiClassHandler.GetPropertyValue(team, "PrimaryAdapter");
                     if (primary != Format.Network.TeamPriorityNotSet)
                     {
-                        // Dictionary.Add throws if the same adapter is already a key, for example
-                        // when it is primary or secondary in more than one team. That exception is
-                        // not caught here and ends the adapter loop in PopulateAdapters_Helper.
-                        priorities.Add(primary, Format.Network.Primary);
+                        // An adapter that is primary or secondary in more than one team keeps the
+                        // priority set last.
+                        priorities[primary] = Format.Network.Primary;
                     }
 
                     string secondary = wmiClassHandler.GetPropertyValue(team, "SecondaryAdapter");
                     if (secondary != Format.Network.TeamPriorityNotSet)
                     {
-                        priorities.Add(secondary, Format.Network.Secondary);
+                        priorities[secondary] = Format.Network.Secondary;
                     }
                 }
             }
@@ -1085,10 +1087,12 @@ namespace SSU
                                         settingsDisplay.Add(settingDisplay, true);
                                     }
                                 }
+                                subKey.Close();
                             }
                         }
                     }
                 }
+                netKey.Close();
             }
             catch (Exception ex)
             {

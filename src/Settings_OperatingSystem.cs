@@ -107,9 +107,7 @@ namespace SSU
                     {
                         if (collection != null && collection.Count > 0)
                         {
-                            // The query is enumerated a second time here instead of reusing the
-                            // collection, so WMI runs it twice.
-                            foreach (ManagementObject obj in searcher.Get())
+                            foreach (ManagementObject obj in collection)
                             {
                                 base.PopulateSettings(obj, ref node, m_OSSettings);
 
@@ -131,6 +129,7 @@ namespace SSU
                             }
                         }
                     }
+                    collection?.Dispose();
                 }
             }
             catch (Exception ex)

@@ -137,10 +137,10 @@ namespace SSU
                 cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.Status, Value = wmiClassHandler.GetPropertyValue(obj, "Status") });
 
                 string versionValue = wmiClassHandler.GetPropertyValue(obj, "Version");
-                // A numeric Version is shown as hex, for example 1234 becomes "0x4D2".
-                // Convert.ToInt32 throws on text that is not an integer, which aborts this
-                // processor and the processors after it.
-                cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.Version, Value = ((string.IsNullOrEmpty(versionValue)) || (versionValue == Resources.Format.ToolResource.notAvail) ? Resources.Format.ToolResource.notAvail : ("0x" + Convert.ToInt32(versionValue).ToString("X")))});
+                // A numeric Version is shown as hex, for example 1234 becomes "0x4D2"; text that
+                // is not an integer is shown as it is.
+                int versionNumber;
+                cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.Version, Value = ((string.IsNullOrEmpty(versionValue)) || (versionValue == Resources.Format.ToolResource.notAvail) ? Resources.Format.ToolResource.notAvail : (int.TryParse(versionValue, out versionNumber) ? "0x" + versionNumber.ToString("X") : versionValue))});
 
                 // The chipset entry is the PnP device found by the processor name within the given
                 // device class GUID. Its DeviceID and PNPDeviceID then select the signed driver

@@ -380,7 +380,7 @@ namespace SSU
             driverNode.Add(new NodeDetails()
             {
                 Name = Storage.DriverName,
-                Value = wmiClassHandler.GetPropertyValue(signedDriver, "DriveName"),
+                Value = wmiClassHandler.GetPropertyValue(signedDriver, "DriverName"),
             });
             driverNode.Add(new NodeDetails()
             {
@@ -655,7 +655,7 @@ namespace SSU
                 // also return null, and in that case nothing is added.
                 if (smartNode != null)
                 {
-                    smartNode = AddSmartThreshold(smartData, smartNode, Delta, vendorSearch);
+                    smartNode = AddSmartThreshold(smartData, smartNode, Delta, vendorSearch, wmiClassHandler.GetPropertyValue(smartDetail, "InstanceName"));
                     storageNode.Add(smartNode);
                 }
             }
@@ -778,10 +778,7 @@ namespace SSU
                             }
                             if (temporaryString.Length > 4)
                             {
-                                // The start index is worked out from the string without the prefix
-                                // but applied to hexValue, which still carries "0x", and that is
-                                // what makes the result exactly four digits.
-                                temporaryString = hexValue.Remove(0, temporaryString.Length - 4);
+                                temporaryString = temporaryString.Remove(0, temporaryString.Length - 4);
                             }
                             displayValue = HexToDecimal(temporaryString);
                         }
@@ -824,11 +821,12 @@ namespace SSU
         }
 
         /// <summary>
-        /// Fills each SMART node's Value with its threshold byte, matching by the "0x" id prefix.
-        /// Returns null when the threshold query fails or a record has no VendorSpecific data, and
-        /// the caller then drops the whole SMART node.
+        /// Fills each SMART node's Value with its threshold byte from the threshold record of the
+        /// same drive (same InstanceName), matching by the attribute's node name. Returns null when
+        /// the threshold query fails or that record has no VendorSpecific data, and the caller then
+        /// drops the whole SMART node.
         /// </summary>
-        private NodeDetails AddSmartThreshold(System.Resources.ResourceManager smartData, NodeDetails smartNode, int Delta, string vendorSearch)
+        private NodeDetails AddSmartThreshold(System.Resources.ResourceManager smartData, NodeDetails smartNode, int Delta, string vendorSearch, string instanceName)
         {
             TraceObj trace = new TraceObj();
             List<ManagementObject> cimSmartThresholdDetails = wmiClassHandler.RequestFilteredData("root\\WMI", "SELECT * FROM MSStorageDriver_FailurePredictThresholds") as List<ManagementObject>;
@@ -838,16 +836,14 @@ namespace SSU
                 return null;
             }
 
-            foreach (var cimSmartThreshold in cimSmartThresholdDetails)
+            foreach (var cimSmartThreshold in cimSmartThresholdDetails.FindAll(x => wmiClassHandler.GetPropertyValue(x, "InstanceName") == instanceName))
             {
                 if (wmiClassHandler.GetPropertyValue(cimSmartThreshold, vendorSearch) == Resources.Format.ToolResource.notAvail)
                 {
                     return null;
                 }
 
-                // Each pass of the outer loop reads the first threshold record, so every pass
-                // writes the same values.
-                byte[] vendorSpecificBytes = ((byte[])((ManagementBaseObject)cimSmartThresholdDetails[0])[vendorSearch]);
+                byte[] vendorSpecificBytes = ((byte[])((ManagementBaseObject)cimSmartThreshold)[vendorSearch]);
                 for (int i = 0; i < vendorSpecificBytes.Length; i += Delta)
                 {
                     int attrId = i + 2;
@@ -863,7 +859,7 @@ namespace SSU
 
                         string nodeName = "0x" + attributeId + "  ";
 
-                        NodeDetails foundNode = smartNode.ChildNodes.Find(x => x.Name.StartsWith(nodeName));
+                        NodeDetails foundNode = smartNode.ChildNodes.Find(x => x.Name == nodeName + smartData.GetString(Storage.Attribute + attributeId));
 
                         if (foundNode != null)
                         {

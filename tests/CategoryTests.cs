@@ -59,7 +59,7 @@ namespace SSU.Tests
             Use(smBios);
             NodeDetails root = Gather("checkManagementEngine", "checkThirdPartyLogs");
 
-            Assert.Empty(Child(root, ManagementEngine.Root).ChildNodes);
+            Assert.Equal("16.1.30.2307", Child(Child(Child(root, ManagementEngine.Root), "vPro"), ManagementEngine.MeVersion).Value);
             Assert.NotNull(Child(root, ThirdPartyLogs.ThirdPartyLogsRoot));
         }
 

@@ -73,6 +73,30 @@ namespace SSU.Tests
         }
 
         [Fact]
+        public void SmartShowsEachDrivesOwnThresholdsAndTheLowFourHexDigitsOfPowerOnHours()
+        {
+            string one = @"SCSI\DISK&VEN_A&PROD_ONE\1&0", two = @"SCSI\DISK&VEN_B&PROD_TWO\1&1";
+            string attributes = "1000" + "053200646400000000000000" + "09320064642A0F0C1A000000";
+            Use("<namespace name=\"root\\CIMV2\">"
+                + Instance("Win32_DiskDrive", Prop("DeviceID", @"\\.\PHYSICALDRIVE0"), Prop("PNPDeviceID", one), Prop("Model", "Disk One"))
+                + Instance("Win32_DiskDrive", Prop("DeviceID", @"\\.\PHYSICALDRIVE1"), Prop("PNPDeviceID", two), Prop("Model", "Disk Two"))
+                + "</namespace><namespace name=\"root\\WMI\">"
+                + Instance("MSStorageDriver_ATAPISmartData", Prop("InstanceName", one + "_0"), Prop("VendorSpecific", attributes, "uint8[]"))
+                + Instance("MSStorageDriver_ATAPISmartData", Prop("InstanceName", two + "_0"), Prop("VendorSpecific", attributes, "uint8[]"))
+                + Instance("MSStorageDriver_FailurePredictThresholds", Prop("InstanceName", one + "_0"), Prop("VendorSpecific", "1000" + "050A00000000000000000000", "uint8[]"))
+                + Instance("MSStorageDriver_FailurePredictThresholds", Prop("InstanceName", two + "_0"), Prop("VendorSpecific", "1000" + "052400000000000000000000", "uint8[]"))
+                + "</namespace>");
+
+            NodeDetails storage = Child(Gather("checkStorage"), Storage.StorageRoot);
+            NodeDetails smartOne = Child(Child(storage, "Disk One"), Storage.Smart);
+            NodeDetails smartTwo = Child(Child(storage, "Disk Two"), Storage.Smart);
+
+            Assert.Equal("10", Value(smartOne, "0x05  " + Storage.Attribute05));
+            Assert.Equal("36", Value(smartTwo, "0x05  " + Storage.Attribute05));
+            Assert.Equal("3882", Child(smartOne, "0x09  " + Storage.Attribute09).ExtendedData);
+        }
+
+        [Fact]
         public void WirelessRowsComeFromNetshForItsAdapterOnly()
         {
             string netsh = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "stubs", "netsh"));

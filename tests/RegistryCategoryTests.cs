@@ -38,8 +38,8 @@ namespace SSU.Tests
         public void ProcessorShowsFamilyArchitectureAndInfSection()
         {
             Use("<namespace name=\"root\\CIMV2\">"
+                + Instance("Win32_Processor", Prop("Name", "Older CPU"), Prop("Version", "Model 2, Stepping 12"), Prop("CurrentVoltage", "9", "uint16"))
                 + Instance("Win32_Processor", Prop("Name", "Test CPU"), Prop("Family", "198", "uint16"), Prop("Architecture", "9", "uint16"), Prop("Version", ""), Prop("CurrentVoltage", "12", "uint16"))
-                + Instance("Win32_Processor", Prop("Name", "Low Power CPU"), Prop("CurrentVoltage", "9", "uint16"))
                 + "</namespace>");
             SetRegistry(@"SYSTEM\CurrentControlSet\Control\Class\{50127dc3-0f36-415e-a6cc-4cb3be910b65}\0000", "InfSection", "Processor_Inst.NT");
 
@@ -49,9 +49,11 @@ namespace SSU.Tests
             Assert.Equal(Processor.ResourceManager.GetString("Family_Description198"), Value(cpu, Processor.Family));
             Assert.Equal(Processor.ResourceManager.GetString("Architecture9"), Value(cpu, Processor.Architecture));
             Assert.Equal("Processor_Inst.NT", Value(cpu, Processor.INFSection));
+            NodeDetails older = processors.ChildNodes.Find(x => x.Name == "Older CPU");
+            Assert.Equal("Model 2, Stepping 12", Value(older, Processor.Version));
             // CurrentVoltage is in tenths of a volt.
             Assert.Equal("1.2 " + ToolResource.Volts, Value(cpu, Processor.CurrentVoltage));
-            Assert.Equal("0.9 " + ToolResource.Volts, Value(processors.ChildNodes.Find(x => x.Name == "Low Power CPU"), Processor.CurrentVoltage));
+            Assert.Equal("0.9 " + ToolResource.Volts, Value(older, Processor.CurrentVoltage));
         }
 
         [Fact]
