@@ -135,7 +135,9 @@ namespace SSU
             if (bSearch || bViewSwitch)
             {
                 string selectionItem1 = "";
-                // The view and the search text are read on the interface thread.
+                string searchText = "";
+                // The view and the search text are read, and the view emptied, on the interface
+                // thread.
                 SyncContext.Send(delegate
                 {
                     if (selectionView.SelectedItem != null)
@@ -147,10 +149,9 @@ namespace SSU
                         selectionItem1 = selectionView.Items[0].ToString();
                         selectionView.Text = selectionItem1;
                     }
+                    reviewBody.Controls.Clear();
+                    searchText = SearchBox.Text;
                 }, null);
-                SyncContext.Send(delegate { reviewBody.Controls.Clear(); }, null);
-                string searchText = "";
-                SyncContext.Send(delegate { searchText = SearchBox.Text; }, null);
                 if (bViewSwitch)
                 {
                     bViewSwitch = false;

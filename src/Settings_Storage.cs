@@ -857,9 +857,9 @@ namespace SSU
                     {
                         string attributeId = BitConverter.ToString(new byte[] { vendorSpecificBytes[attrId] });
 
-                        string nodeName = "0x" + attributeId + "  ";
+                        string nodeName = "0x" + attributeId + "  " + smartData.GetString(Storage.Attribute + attributeId);
 
-                        NodeDetails foundNode = smartNode.ChildNodes.Find(x => x.Name == nodeName + smartData.GetString(Storage.Attribute + attributeId));
+                        NodeDetails foundNode = smartNode.ChildNodes.Find(x => x.Name == nodeName);
 
                         if (foundNode != null)
                         {
