@@ -704,7 +704,11 @@ namespace SSU
                                                        "Power Save - Low Power Mode",
                                                        "Power Save - Standby",
                                                        "Power Cycle",
-                                                       "Power Save - Warning"};
+                                                       "Power Save - Warning",
+                                                       "Paused",
+                                                       "Not Ready",
+                                                       "Not Configured",
+                                                       "Quiesced"};
 
             String[] scanMode = new System.String[] { "Other",
                                                   "Unknown",
