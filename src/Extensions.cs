@@ -11,8 +11,3 @@ namespace SSU
         }
     }
 }
-
-// Namespaces the files import without using anything from them yet.
-namespace SSU.Components { }
-namespace SSU.Resources.Menus { }
-namespace SSU.Messaging.TraceEngine { }

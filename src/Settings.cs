@@ -2,7 +2,6 @@ using System;
 using System.Security.Principal;
 using System.Management;
 using System.Windows.Forms;
-using SSU.Resources.Menus;
 using SSU.Resources;
 using SSU.Resources.Format;
 using System.IO;
@@ -10,7 +9,6 @@ using System.Collections.Generic;
 using System.Net.NetworkInformation;
 using System.Runtime.InteropServices;
 using Microsoft.Win32;
-using SSU.Components;
 
 
 

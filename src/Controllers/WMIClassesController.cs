@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management;
-using SSU.Messaging.TraceEngine;
 using SSU.Models;
 using SSU.Resources.Format;
 
