@@ -95,56 +95,49 @@ namespace SSU
         {
             //growing this based on Step Count 
             TraceObj _tobj = new TraceObj();
-            Int32 val = 6;
-            CurrentMax += val;
+            CurrentMax += 6;
             return CurrentMax;
         }
         public static Int32 MotherboardSteps(Int32 CurrentMax)
         {
             //growing this based on Step Count 
             TraceObj _tobj = new TraceObj();
-            Int32 val = 4;
-            CurrentMax += val;
+            CurrentMax += 4;
             return CurrentMax;
         }
         public static Int32 MemorySteps(Int32 CurrentMax)
         {
             //growing this based on Step Count 
             TraceObj _tobj = new TraceObj();
-            Int32 val = 2;
-            CurrentMax += val;
+            CurrentMax += 2;
             return CurrentMax;
         }
         public static Int32 ProcessorSteps(Int32 CurrentMax)
         {
             //growing this based on Step Count 
             TraceObj _tobj = new TraceObj();
-            Int32 val = 5;
-            CurrentMax += val;
+            CurrentMax += 5;
             return CurrentMax;
         }
         public static Int32 OperatingSystemSteps(Int32 CurrentMax)
         {
             //growing this based on Step Count 
             TraceObj _tobj = new TraceObj();
-            Int32 val = 5;
-            CurrentMax += val;
+            CurrentMax += 5;
             return CurrentMax;
         }
         public static Int32 BiosSteps(Int32 CurrentMax)
         {
             //growing this based on Step Count 
             TraceObj _tobj = new TraceObj();
-            Int32 val = 15;
-            CurrentMax += val;
+            CurrentMax += 15;
             return CurrentMax;
         }
         public static Int32 ThirdPartyLogsSteps(Int32 CurrentMax)
         {
             //growing this based on Step Count 
             TraceObj _tobj = new TraceObj();
-            Int32 val = 2;
-            CurrentMax += val;
+            CurrentMax += 2;
             return CurrentMax;
         }
 
@@ -231,7 +224,7 @@ namespace SSU
 
             ManagementObjectSearcher mcSdrv = null;
             ManagementObjectCollection.ManagementObjectEnumerator searchEnumDrv = null;
-            ManagementObjectCollection.ManagementObjectEnumerator dserarchEnum = null;
+            ManagementObjectCollection.ManagementObjectEnumerator searchEnumSvc = null;
             try
             {
                 // Backslashes and quotes are escaped for WQL, because PnP device IDs contain
@@ -260,13 +253,13 @@ namespace SSU
                     {
                         Driver = ToolResource.unknown;
                         mcS = new System.Management.ManagementObjectSearcher("root\\CIMV2", "SELECT * FROM Win32_SystemDriver WHERE Name= '" + serviceName.Replace(@"\", @"\\").Replace("'", @"\'") + "'");
-                        if (SafeGet(mcS, ref dserarchEnum) && dserarchEnum != null && dserarchEnum.MoveNext())
+                        if (SafeGet(mcS, ref searchEnumSvc) && searchEnumSvc != null && searchEnumSvc.MoveNext())
                         {
-                            ManagementObject services = (ManagementObject)dserarchEnum.Current;
+                            ManagementObject service = (ManagementObject)searchEnumSvc.Current;
                             // GetFileName reduces the service image path to just the driver file
                             // name. It has its own catch, so a bad path still leaves DriverPath
                             // filled in.
-                            DriverPath = Settings.GetPropertyValue(services, "PathName").ToString();
+                            DriverPath = Settings.GetPropertyValue(service, "PathName").ToString();
                             try
                             {
                                 Driver = System.IO.Path.GetFileName(DriverPath);
@@ -285,7 +278,7 @@ namespace SSU
             {
                 _tobj.Error(ex);
             }
-            finally { searchEnumDrv?.Dispose(); dserarchEnum?.Dispose(); mcSdrv?.Dispose(); mcS?.Dispose(); }
+            finally { searchEnumDrv?.Dispose(); searchEnumSvc?.Dispose(); mcSdrv?.Dispose(); mcS?.Dispose(); }
             // Driver, path and location nodes are added even when a lookup failed, so every
             // adapter shows the same fields. The return value reports only whether signed-driver
             // data was found.
@@ -540,9 +533,7 @@ namespace SSU
             ManagementObjectCollection coll = null;
             try
             {
-                string wmiNamespace = sWmiNamespace;
-                string wmiQuery = sQuery;
-                searcher = new System.Management.ManagementObjectSearcher(wmiNamespace, wmiQuery);
+                searcher = new System.Management.ManagementObjectSearcher(sWmiNamespace, sQuery);
 
                 // An empty result or a failed query reports "not available" instead of "0.00 GB".
                 if (!SafeGet(searcher, ref coll) || coll == null || coll.Count == 0)
@@ -730,13 +721,13 @@ namespace SSU
                     // semicolons. Each code indexes the table directly, so 3 gives "Enabled".
                     if (pv == "PowerManagementCapabilities")
                     {
-                        ushort[] temp = (ushort[])wmi.GetPropertyValue(pv);
+                        ushort[] capabilities = (ushort[])wmi.GetPropertyValue(pv);
                         strValue = "";
-                        for (int i = 0; i < temp.Length; ++i)
+                        for (int i = 0; i < capabilities.Length; ++i)
                         {
                             if (strValue.Length > 0)
                                 strValue += ";";
-                            strValue += commonpowerManagementCapability[temp[i]].ToString();
+                            strValue += commonpowerManagementCapability[capabilities[i]].ToString();
                         }
                     }
                     else if (pv == "AdapterFunction")
@@ -756,8 +747,7 @@ namespace SSU
                         // The value is parsed as hexadecimal and used as a culture identifier for
                         // RegionInfo. This branch returns the region display name directly instead
                         // of going through strValue.
-                        string s1 = new System.Globalization.RegionInfo(Convert.ToInt32(v.ToString(), 16)).DisplayName.ToString();
-                        return s1;
+                        return new System.Globalization.RegionInfo(Convert.ToInt32(v.ToString(), 16)).DisplayName.ToString();
                     }
                     else
                     {

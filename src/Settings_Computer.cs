@@ -270,13 +270,13 @@ namespace SSU
             TraceObj log = new TraceObj();
             string version = SSU.Resources.Format.ToolResource.notAvail;
 
-            ManagementObjectSearcher? biosModeSearcher = null;
+            ManagementObjectSearcher? searcher = null;
             try
             {
-                biosModeSearcher = new ManagementObjectSearcher(@"root\WMI", "SELECT * FROM MS_SystemInformation");
+                searcher = new ManagementObjectSearcher(@"root\WMI", "SELECT * FROM MS_SystemInformation");
                 ManagementObjectCollection.ManagementObjectEnumerator? enumerator = null;
 
-                if (SafeGet(biosModeSearcher, ref enumerator))
+                if (SafeGet(searcher, ref enumerator))
                 {
                     if (enumerator != null && enumerator.MoveNext())
                     {
@@ -293,7 +293,7 @@ namespace SSU
             }
             finally
             {
-                biosModeSearcher?.Dispose();
+                searcher?.Dispose();
             }
             return version;
         }
@@ -306,13 +306,13 @@ namespace SSU
             TraceObj log = new TraceObj();
             string emConVer = SSU.Resources.Format.ToolResource.notAvail;
 
-            ManagementObjectSearcher? biosModeSearcher = null;
+            ManagementObjectSearcher? searcher = null;
             try
             {
-                biosModeSearcher = new ManagementObjectSearcher(@"root\WMI", "SELECT * FROM MS_SystemInformation");
+                searcher = new ManagementObjectSearcher(@"root\WMI", "SELECT * FROM MS_SystemInformation");
                 ManagementObjectCollection.ManagementObjectEnumerator? enumerator = null;
 
-                if (SafeGet(biosModeSearcher, ref enumerator))
+                if (SafeGet(searcher, ref enumerator))
                 {
                     if (enumerator != null && enumerator.MoveNext())
                     {
@@ -328,7 +328,7 @@ namespace SSU
             }
             finally
             {
-                biosModeSearcher?.Dispose();
+                searcher?.Dispose();
             }
             return emConVer;
         }
@@ -419,13 +419,13 @@ namespace SSU
             TraceObj log = new TraceObj();
             string role = SSU.Resources.Format.ToolResource.unknown;
 
-            ManagementObjectSearcher? biosModeSearcher = null;
+            ManagementObjectSearcher? searcher = null;
             try
             {
-                biosModeSearcher = new ManagementObjectSearcher(@"root\CIMV2", "SELECT * FROM Win32_ComputerSystem");
+                searcher = new ManagementObjectSearcher(@"root\CIMV2", "SELECT * FROM Win32_ComputerSystem");
                 ManagementObjectCollection.ManagementObjectEnumerator? enumerator = null;
 
-                if (SafeGet(biosModeSearcher, ref enumerator))
+                if (SafeGet(searcher, ref enumerator))
                 {
                     if (enumerator != null && enumerator.MoveNext())
                     {
@@ -457,7 +457,7 @@ namespace SSU
             }
             finally
             {
-                biosModeSearcher?.Dispose();
+                searcher?.Dispose();
             }
             return role;
         }

@@ -73,15 +73,15 @@ namespace SSU
                             int indexOfamtString = smBiosDataString.IndexOf(amtSignature);
 
                             // Search offset for SKU (-9 position from signature)
-                            int byte1 = Convert.ToInt16((smBiosDataString.Substring(indexOfamtString - 9)).Substring(0, 2), 16);
+                            int lengthByte = Convert.ToInt16((smBiosDataString.Substring(indexOfamtString - 9)).Substring(0, 2), 16);
 
                             // Increase the search offset for SKU depending on the number of byte segments per line
-                            if (byte1 != 20)
+                            if (lengthByte != 20)
                             {
                                 // Each extra byte in the length field adds three characters of
                                 // "XX-" text, e.g. a length byte of 0x22 gives (34 - 20) * 3 = 42,
                                 // so maxSearchIndex becomes 215.
-                                int byteDifference = (byte1 - 20) * 3;
+                                int byteDifference = (lengthByte - 20) * 3;
                                 maxSearchIndex = 173 + byteDifference;
                             }
                             // The window starts four bytes before the signature and is
@@ -161,22 +161,22 @@ namespace SSU
                             }
                             meNode.Add(new NodeDetails() { Name = SSU.Resources.Format.ManagementEngine.MeLmsActive, Value = isLmsActive.ToString() },false);
 
-                            List<ManagementObject> meLmsVersion64 = wmiClassHandler.CollectMeLmsVersion().ToList();
-                            List<ManagementObject> meLmsVersion32 = wmiClassHandler.CollectMeLmsVersionLocal().ToList();
+                            List<ManagementObject> meLmsDrivers = wmiClassHandler.CollectMeLmsVersion().ToList();
+                            List<ManagementObject> meLmsLocalDrivers = wmiClassHandler.CollectMeLmsVersionLocal().ToList();
 
-                            if (meLmsVersion64 != null && meLmsVersion64.Count > 0)
+                            if (meLmsDrivers != null && meLmsDrivers.Count > 0)
                             {
                                 string lmsVersion = "";
-                                // The 32-bit list, of Local Management Service entries only, is
-                                // used only when the 64-bit query returns more than one entry;
-                                // otherwise the first 64-bit entry is reported.
-                                if (meLmsVersion64.Count > 1 && meLmsVersion32 != null && meLmsVersion32.Count > 0)
+                                // The Local list, of Local Management Service entries only, is
+                                // used only when the first query returns more than one entry;
+                                // otherwise the first entry of the first query is reported.
+                                if (meLmsDrivers.Count > 1 && meLmsLocalDrivers != null && meLmsLocalDrivers.Count > 0)
                                 {
-                                    lmsVersion = (string)meLmsVersion32[0]["DriverVersion"];
+                                    lmsVersion = (string)meLmsLocalDrivers[0]["DriverVersion"];
                                 }
                                 else
                                 {
-                                    lmsVersion = (string)meLmsVersion64[0]["DriverVersion"];
+                                    lmsVersion = (string)meLmsDrivers[0]["DriverVersion"];
                                 }
 
                                 meNode.Add(new NodeDetails() { Name = SSU.Resources.Format.ManagementEngine.LmsVersion, Value = lmsVersion },false);

@@ -88,15 +88,15 @@ namespace SSU
             // The as-cast yields null if CollectMemory returns a different collection type, and
             // the foreach would then throw into Populate's handler.
             List<ManagementObject> queryResults = wmiClassHandler.CollectMemory() as List<ManagementObject>;
-            foreach (ManagementObject onBoardDevice in queryResults)
+            foreach (ManagementObject memoryModule in queryResults)
             {
-                NodeDetails childNode = new NodeDetails(wmiClassHandler.GetPropertyValue(onBoardDevice, "BankLabel"));
+                NodeDetails childNode = new NodeDetails(wmiClassHandler.GetPropertyValue(memoryModule, "BankLabel"));
                 // Naming falls back from BankLabel to DeviceLocator, then to Caption, then to a
                 // generic physical-memory label.
                 if (childNode.Name == ToolResource.notAvail)
                 {
-                    string theCaption = wmiClassHandler.GetPropertyValue(onBoardDevice, "Caption");
-                    string deviceLocation = wmiClassHandler.GetPropertyValue(onBoardDevice, "DeviceLocator");
+                    string theCaption = wmiClassHandler.GetPropertyValue(memoryModule, "Caption");
+                    string deviceLocation = wmiClassHandler.GetPropertyValue(memoryModule, "DeviceLocator");
 
                     if ((theCaption == ToolResource.notAvail || theCaption == MemoryPopulate.PhysicalMemory) && deviceLocation != ToolResource.notAvail)
                     {
@@ -109,20 +109,20 @@ namespace SSU
                     }
                     childNode.Name = theCaption;
                 }
-                childNode.Add(new NodeDetails(MemoryPopulate.Capacity, Helper.ConvertByteToFormattedGB(wmiClassHandler.GetPropertyValue(onBoardDevice, "Capacity"))));
-                childNode.Add(new NodeDetails(MemoryPopulate.Channel, wmiClassHandler.GetPropertyValue(onBoardDevice, "DeviceLocator")));
-                childNode.Add(new NodeDetails(MemoryPopulate.DataWidth, Helper.SetWithMeasurementTag(wmiClassHandler.GetPropertyValue(onBoardDevice, "DataWidth"), ToolResource.Bits)));
-                AddFormFactor(onBoardDevice, childNode);
-                AddInterleavePosition(onBoardDevice, childNode);
-                childNode.Add(new NodeDetails(MemoryPopulate.Manufacturer, wmiClassHandler.GetPropertyValue(onBoardDevice, "Manufacturer")));
-                AddMemoryType(onBoardDevice, childNode);
-                childNode.Add(new NodeDetails(MemoryPopulate.PartNumber, wmiClassHandler.GetPropertyValue(onBoardDevice, "PartNumber")));
-                childNode.Add(new NodeDetails(MemoryPopulate.SerialNumber, wmiClassHandler.GetPropertyValue(onBoardDevice, "SerialNumber")));
-                childNode.Add(new NodeDetails(MemoryPopulate.Status, wmiClassHandler.GetPropertyValue(onBoardDevice, "Status")));
-                AddType(onBoardDevice, childNode);
+                childNode.Add(new NodeDetails(MemoryPopulate.Capacity, Helper.ConvertByteToFormattedGB(wmiClassHandler.GetPropertyValue(memoryModule, "Capacity"))));
+                childNode.Add(new NodeDetails(MemoryPopulate.Channel, wmiClassHandler.GetPropertyValue(memoryModule, "DeviceLocator")));
+                childNode.Add(new NodeDetails(MemoryPopulate.DataWidth, Helper.SetWithMeasurementTag(wmiClassHandler.GetPropertyValue(memoryModule, "DataWidth"), ToolResource.Bits)));
+                AddFormFactor(memoryModule, childNode);
+                AddInterleavePosition(memoryModule, childNode);
+                childNode.Add(new NodeDetails(MemoryPopulate.Manufacturer, wmiClassHandler.GetPropertyValue(memoryModule, "Manufacturer")));
+                AddMemoryType(memoryModule, childNode);
+                childNode.Add(new NodeDetails(MemoryPopulate.PartNumber, wmiClassHandler.GetPropertyValue(memoryModule, "PartNumber")));
+                childNode.Add(new NodeDetails(MemoryPopulate.SerialNumber, wmiClassHandler.GetPropertyValue(memoryModule, "SerialNumber")));
+                childNode.Add(new NodeDetails(MemoryPopulate.Status, wmiClassHandler.GetPropertyValue(memoryModule, "Status")));
+                AddType(memoryModule, childNode);
                 Step();
 
-                AddIfFound(onBoardDevice, childNode);
+                AddIfFound(memoryModule, childNode);
                 Step();
 
                 node.Add(childNode);
@@ -147,54 +147,54 @@ namespace SSU
             }
         }
 
-        private void AddFormFactor(ManagementObject processorData, NodeDetails processorNode)
+        private void AddFormFactor(ManagementObject memoryData, NodeDetails bankNode)
         {
             TraceObj trace = new TraceObj();
             System.Resources.ResourceManager rm = SSU.Resources.Format.MemoryPopulate.ResourceManager;
 
-            string theValue = wmiClassHandler.GetPropertyValue(processorData, "FormFactor");
+            string theValue = wmiClassHandler.GetPropertyValue(memoryData, "FormFactor");
             // The raw code is turned into a resource key, e.g. FormFactor 8 looks up
             // "FormFactor8"; an unknown code gives the not-available text.
             string result = rm.GetString("FormFactor" + theValue);
-            processorNode.Add(new NodeDetails(MemoryPopulate.FormFactor, result == null ? ToolResource.notAvail : result));
+            bankNode.Add(new NodeDetails(MemoryPopulate.FormFactor, result == null ? ToolResource.notAvail : result));
         }
 
-        private void AddInterleavePosition(ManagementObject processorData, NodeDetails processorNode)
+        private void AddInterleavePosition(ManagementObject memoryData, NodeDetails bankNode)
         {
             TraceObj trace = new TraceObj();
             System.Resources.ResourceManager rm = SSU.Resources.Format.MemoryPopulate.ResourceManager;
 
-            string theValue = wmiClassHandler.GetPropertyValue(processorData, "InterleavePosition");
+            string theValue = wmiClassHandler.GetPropertyValue(memoryData, "InterleavePosition");
             string result = rm.GetString("InterleavePosition" + theValue);
-            processorNode.Add(new NodeDetails(MemoryPopulate.InterleavePosition, result == null ? ToolResource.notAvail : result));
+            bankNode.Add(new NodeDetails(MemoryPopulate.InterleavePosition, result == null ? ToolResource.notAvail : result));
         }
 
-        private void AddMemoryType(ManagementObject processorData, NodeDetails processorNode)
+        private void AddMemoryType(ManagementObject memoryData, NodeDetails bankNode)
         {
             TraceObj trace = new TraceObj();
             System.Resources.ResourceManager rm = SSU.Resources.Format.MemoryPopulate.ResourceManager;
 
-            string theValue = wmiClassHandler.GetPropertyValue(processorData, "MemoryType");
+            string theValue = wmiClassHandler.GetPropertyValue(memoryData, "MemoryType");
             string result = rm.GetString("MemoryType" + theValue);
-            processorNode.Add(new NodeDetails(MemoryPopulate.MemoryType, result == null ? ToolResource.notAvail : result));
+            bankNode.Add(new NodeDetails(MemoryPopulate.MemoryType, result == null ? ToolResource.notAvail : result));
 
         }
 
-        private void AddType(ManagementObject processorData, NodeDetails processorNode)
+        private void AddType(ManagementObject memoryData, NodeDetails bankNode)
         {
             TraceObj trace = new TraceObj();
             System.Resources.ResourceManager rm = SSU.Resources.Format.MemoryPopulate.ResourceManager;
 
-            string typeDetail = wmiClassHandler.GetPropertyValue(processorData, "TypeDetail");
+            string typeDetail = wmiClassHandler.GetPropertyValue(memoryData, "TypeDetail");
             // A missing TypeDetail is shown directly, so no lookup is made with the not-available
             // text as a key.
             if (typeDetail == ToolResource.notAvail)
             {
-                processorNode.Add(new NodeDetails(MemoryPopulate.Type, typeDetail));
+                bankNode.Add(new NodeDetails(MemoryPopulate.Type, typeDetail));
                 return;
             }
             string result = rm.GetString("TypeDetail" + typeDetail);
-            processorNode.Add(new NodeDetails(MemoryPopulate.Type, result == null ? ToolResource.notAvail : result));
+            bankNode.Add(new NodeDetails(MemoryPopulate.Type, result == null ? ToolResource.notAvail : result));
         }
         private void AddCapacity(NodeDetails node)
         {

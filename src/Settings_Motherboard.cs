@@ -36,11 +36,11 @@ namespace SSU
             }
         }
 
-        private void AddPowerManagementCapabilities(ManagementObject processorData, NodeDetails processorNode)
+        private void AddPowerManagementCapabilities(ManagementObject motherboardData, NodeDetails motherboardNode)
         {
             TraceObj trace = new TraceObj();
-            string result = wmiClassHandler.CollectPowerManagementCapabilities(processorData);
-            processorNode.Add(new NodeDetails(SSU.Resources.Format.Motherboard.PowerManagementCapabilities, result));
+            string result = wmiClassHandler.CollectPowerManagementCapabilities(motherboardData);
+            motherboardNode.Add(new NodeDetails(SSU.Resources.Format.Motherboard.PowerManagementCapabilities, result));
         }
 
         /// <summary>
@@ -53,32 +53,32 @@ namespace SSU
 
             node.Name = SSU.Resources.Format.Motherboard.Root;
 
-            ManagementObject queryObj = wmiClassHandler.CollectMotherboard();
+            ManagementObject motherboard = wmiClassHandler.CollectMotherboard();
 
-            if (queryObj != null)
+            if (motherboard != null)
             {
-                node.Add(new NodeDetails(SSU.Resources.Format.Motherboard.Availability, wmiClassHandler.CollectAvailabilityDescription(queryObj)));
-                node.Add(new NodeDetails(SSU.Resources.Format.Motherboard.Caption, wmiClassHandler.GetPropertyValue(queryObj, "Caption")));
-                node.Add(new NodeDetails(SSU.Resources.Format.Motherboard.ConfigManagerErrorCode, wmiClassHandler.GetPropertyValue(queryObj, "ConfigManagerErrorCode")));
-                node.Add(new NodeDetails(SSU.Resources.Format.Motherboard.ErrorDescription, wmiClassHandler.GetPropertyValue(queryObj, "ErrorDescription")));
-                node.Add(new NodeDetails(SSU.Resources.Format.Motherboard.PNPDeviceID, wmiClassHandler.GetPropertyValue(queryObj, "PNPDeviceID")));
-                AddPowerManagementCapabilities(queryObj, node);
-                node.Add(new NodeDetails(SSU.Resources.Format.Motherboard.PowerManagementSupported, wmiClassHandler.GetPropertyValue(queryObj, "PowerManagementSupported")));
-                node.Add(new NodeDetails(SSU.Resources.Format.Motherboard.Status, wmiClassHandler.GetPropertyValue(queryObj, "Status")));
+                node.Add(new NodeDetails(SSU.Resources.Format.Motherboard.Availability, wmiClassHandler.CollectAvailabilityDescription(motherboard)));
+                node.Add(new NodeDetails(SSU.Resources.Format.Motherboard.Caption, wmiClassHandler.GetPropertyValue(motherboard, "Caption")));
+                node.Add(new NodeDetails(SSU.Resources.Format.Motherboard.ConfigManagerErrorCode, wmiClassHandler.GetPropertyValue(motherboard, "ConfigManagerErrorCode")));
+                node.Add(new NodeDetails(SSU.Resources.Format.Motherboard.ErrorDescription, wmiClassHandler.GetPropertyValue(motherboard, "ErrorDescription")));
+                node.Add(new NodeDetails(SSU.Resources.Format.Motherboard.PNPDeviceID, wmiClassHandler.GetPropertyValue(motherboard, "PNPDeviceID")));
+                AddPowerManagementCapabilities(motherboard, node);
+                node.Add(new NodeDetails(SSU.Resources.Format.Motherboard.PowerManagementSupported, wmiClassHandler.GetPropertyValue(motherboard, "PowerManagementSupported")));
+                node.Add(new NodeDetails(SSU.Resources.Format.Motherboard.Status, wmiClassHandler.GetPropertyValue(motherboard, "Status")));
             }
             Step();
 
-            ManagementObject queryObj2 = wmiClassHandler.CollectBaseboard();
+            ManagementObject baseboard = wmiClassHandler.CollectBaseboard();
 
-            if (queryObj2 != null)
+            if (baseboard != null)
             {
-                node.Add(new NodeDetails(SSU.Resources.Format.Motherboard.InstallDate, wmiClassHandler.GetPropertyValue(queryObj2, "InstallDate")));
-                node.Add(new NodeDetails(SSU.Resources.Format.Motherboard.Manufacturer, wmiClassHandler.GetPropertyValue(queryObj2, "Manufacturer")));
-                node.Add(new NodeDetails(SSU.Resources.Format.Motherboard.Model, wmiClassHandler.GetPropertyValue(queryObj2, "Model")));
-                node.Add(new NodeDetails(SSU.Resources.Format.Motherboard.PartNumber, wmiClassHandler.GetPropertyValue(queryObj2, "PartNumber")));
-                node.Add(new NodeDetails(SSU.Resources.Format.Motherboard.Product, wmiClassHandler.GetPropertyValue(queryObj2, "Product")));
-                node.Add(new NodeDetails(SSU.Resources.Format.Motherboard.SerialNumber, wmiClassHandler.GetPropertyValue(queryObj2, "SerialNumber")));
-                node.Add(new NodeDetails(SSU.Resources.Format.Motherboard.Version, wmiClassHandler.GetPropertyValue(queryObj2, "Version")));
+                node.Add(new NodeDetails(SSU.Resources.Format.Motherboard.InstallDate, wmiClassHandler.GetPropertyValue(baseboard, "InstallDate")));
+                node.Add(new NodeDetails(SSU.Resources.Format.Motherboard.Manufacturer, wmiClassHandler.GetPropertyValue(baseboard, "Manufacturer")));
+                node.Add(new NodeDetails(SSU.Resources.Format.Motherboard.Model, wmiClassHandler.GetPropertyValue(baseboard, "Model")));
+                node.Add(new NodeDetails(SSU.Resources.Format.Motherboard.PartNumber, wmiClassHandler.GetPropertyValue(baseboard, "PartNumber")));
+                node.Add(new NodeDetails(SSU.Resources.Format.Motherboard.Product, wmiClassHandler.GetPropertyValue(baseboard, "Product")));
+                node.Add(new NodeDetails(SSU.Resources.Format.Motherboard.SerialNumber, wmiClassHandler.GetPropertyValue(baseboard, "SerialNumber")));
+                node.Add(new NodeDetails(SSU.Resources.Format.Motherboard.Version, wmiClassHandler.GetPropertyValue(baseboard, "Version")));
             }
             Step();
 

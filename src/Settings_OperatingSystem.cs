@@ -144,19 +144,19 @@ namespace SSU
             Step();            
             // Only the first page file entry is named in the tree. A null or empty result shows
             // the not-available text, and the same list is still passed on for the size lookup.
-            List<ManagementObject> logicalDiskProps = wmiClassHandler.CollectPageFileUsageData() as List<ManagementObject>;
-            string diskName;
-            if (logicalDiskProps?.Count > 0)
+            List<ManagementObject> pageFiles = wmiClassHandler.CollectPageFileUsageData() as List<ManagementObject>;
+            string pageFileName;
+            if (pageFiles?.Count > 0)
             {
-                diskName = wmiClassHandler.GetPropertyValue(logicalDiskProps[0], "Caption");
+                pageFileName = wmiClassHandler.GetPropertyValue(pageFiles[0], "Caption");
             }
             else
             {
-                diskName = Resources.Format.ToolResource.notAvail;
+                pageFileName = Resources.Format.ToolResource.notAvail;
             }
-            node.Add(new NodeDetails(Resources.Format.OperatingSys.PageFile, diskName)); 
+            node.Add(new NodeDetails(Resources.Format.OperatingSys.PageFile, pageFileName)); 
             Step();                        
-            node.Add(new NodeDetails(Resources.Format.OperatingSys.PageFileSpace, GetPropInGB(logicalDiskProps, "AllocatedBaseSize")));
+            node.Add(new NodeDetails(Resources.Format.OperatingSys.PageFileSpace, GetPropInGB(pageFiles, "AllocatedBaseSize")));
 
             Step();                        
             node.Add(new NodeDetails(Resources.Format.OperatingSys.NetFrameworkVersion, registrationHandler.CollectNetVersions()));
@@ -284,12 +284,12 @@ namespace SSU
 
             if (list == null) { return; }
 
-            NodeDetails cpuSubNode = new NodeDetails(Resources.Format.OperatingSys.Features, "");
-            node.Add(cpuSubNode);
+            NodeDetails featuresNode = new NodeDetails(Resources.Format.OperatingSys.Features, "");
+            node.Add(featuresNode);
 
             foreach (ManagementObject feature in list)
             {
-                cpuSubNode.Add(new NodeDetails { Name = wmiClassHandler.GetPropertyValue(feature, "Name") });
+                featuresNode.Add(new NodeDetails { Name = wmiClassHandler.GetPropertyValue(feature, "Name") });
             }
         }
         #endregion
