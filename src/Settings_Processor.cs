@@ -76,27 +76,27 @@ namespace SSU
         {
             TraceObj to = new TraceObj();
 
-            foreach (ManagementObject obj in (wmiClassHandler.CollectProcessor() as List<ManagementObject>))
+            foreach (ManagementObject processorData in (wmiClassHandler.CollectProcessor() as List<ManagementObject>))
             {
-                string deviceName = wmiClassHandler.GetPropertyValue(obj, "Name");
+                string deviceName = wmiClassHandler.GetPropertyValue(processorData, "Name");
                 
                 // The node is added to the tree only after all of its children are built, so an
                 // exception partway through loses that processor entirely and skips the processors
                 // after it.
-                NodeDetails cpuSubNode = new NodeDetails() { Name = wmiClassHandler.GetPropertyValue(obj, "Name") };
+                NodeDetails cpuSubNode = new NodeDetails() { Name = wmiClassHandler.GetPropertyValue(processorData, "Name") };
 
-                AddArchitecture(obj, cpuSubNode);
+                AddArchitecture(processorData, cpuSubNode);
 
-                cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.Availability, Value = wmiClassHandler.CollectAvailabilityDescription(obj) });
-                cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.CPUSpeed, Value = Helper.ConvertMHzToFormattedGHz(wmiClassHandler.GetPropertyValue(obj, "CurrentClockSpeed")) });
+                cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.Availability, Value = wmiClassHandler.CollectAvailabilityDescription(processorData) });
+                cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.CPUSpeed, Value = Helper.ConvertMHzToFormattedGHz(wmiClassHandler.GetPropertyValue(processorData, "CurrentClockSpeed")) });
 
                 // When CurrentVoltage cannot be converted to a voltage, the VoltageCaps value is
                 // mapped instead. Only the single-bit values 1, 2 and 4 are mapped, so any other
                 // value leaves the voltage null.
-                string voltageVar = Helper.ConvertTenthVoltsToVoltage(wmiClassHandler.GetPropertyValue(obj, "CurrentVoltage"));                
+                string voltageVar = Helper.ConvertTenthVoltsToVoltage(wmiClassHandler.GetPropertyValue(processorData, "CurrentVoltage"));                
                 if (voltageVar == null)
                 {
-                    switch(wmiClassHandler.GetPropertyValue(obj, "VoltageCaps"))
+                    switch(wmiClassHandler.GetPropertyValue(processorData, "VoltageCaps"))
                     {
                         case "1":
                             voltageVar = "5 " + Resources.Format.ToolResource.Volts;
@@ -111,32 +111,32 @@ namespace SSU
                 }                
                 cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.CurrentVoltage, Value = voltageVar });
 
-                cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.ExtFamily, Value = wmiClassHandler.GetPropertyValue(obj, "OtherFamilyDescription") });
+                cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.ExtFamily, Value = wmiClassHandler.GetPropertyValue(processorData, "OtherFamilyDescription") });
 
-                AddFamily(obj, cpuSubNode);
+                AddFamily(processorData, cpuSubNode);
 
-                cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.LastErrorCode, Value = CollectLastErrorCodes(obj) });
-                cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.Load, Value = string.Format("{0}%", wmiClassHandler.GetPropertyValue(obj, "LoadPercentage")) });
-                cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.Manufacturer, Value = wmiClassHandler.GetPropertyValue(obj, "Manufacturer") });
+                cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.LastErrorCode, Value = CollectLastErrorCodes(processorData) });
+                cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.Load, Value = string.Format("{0}%", wmiClassHandler.GetPropertyValue(processorData, "LoadPercentage")) });
+                cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.Manufacturer, Value = wmiClassHandler.GetPropertyValue(processorData, "Manufacturer") });
 
-                string caption = wmiClassHandler.GetPropertyValue(obj, "Caption");
+                string caption = wmiClassHandler.GetPropertyValue(processorData, "Caption");
                 cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.Caption, Value = caption });
 
                 cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.Model, Value = CollectModelNumber(caption) });
-                cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.Stepping, Value = CollectStepping(obj, caption) });
+                cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.Stepping, Value = CollectStepping(processorData, caption) });
                 cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.Name, Value = deviceName });
-                cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.NumberOfCores, Value = wmiClassHandler.GetPropertyValue(obj, "NumberOfCores") });
-                cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.NumberOfCoresEnabled, Value = wmiClassHandler.GetPropertyValue(obj, "NumberOfEnabledCore") });
-                cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.NumberOfLogicalProcessors, Value = wmiClassHandler.GetPropertyValue(obj, "NumberOfLogicalProcessors") });
+                cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.NumberOfCores, Value = wmiClassHandler.GetPropertyValue(processorData, "NumberOfCores") });
+                cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.NumberOfCoresEnabled, Value = wmiClassHandler.GetPropertyValue(processorData, "NumberOfEnabledCore") });
+                cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.NumberOfLogicalProcessors, Value = wmiClassHandler.GetPropertyValue(processorData, "NumberOfLogicalProcessors") });
 
-                AddPowerManagementCapabilities(obj, cpuSubNode);
+                AddPowerManagementCapabilities(processorData, cpuSubNode);
 
-                cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.PowerManagementSupported, Value = wmiClassHandler.GetPropertyValue(obj, "PowerManagementSupported") });
-                cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.ProcessorId, Value = wmiClassHandler.GetPropertyValue(obj, "ProcessorId") });
-                cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.Revision, Value = wmiClassHandler.GetPropertyValue(obj, "Revision") });
-                cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.Status, Value = wmiClassHandler.GetPropertyValue(obj, "Status") });
+                cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.PowerManagementSupported, Value = wmiClassHandler.GetPropertyValue(processorData, "PowerManagementSupported") });
+                cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.ProcessorId, Value = wmiClassHandler.GetPropertyValue(processorData, "ProcessorId") });
+                cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.Revision, Value = wmiClassHandler.GetPropertyValue(processorData, "Revision") });
+                cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.Status, Value = wmiClassHandler.GetPropertyValue(processorData, "Status") });
 
-                string versionValue = wmiClassHandler.GetPropertyValue(obj, "Version");
+                string versionValue = wmiClassHandler.GetPropertyValue(processorData, "Version");
                 // A numeric Version is shown as hex, for example 1234 becomes "0x4D2"; text that
                 // is not an integer is shown as it is.
                 int versionNumber;
@@ -173,14 +173,14 @@ namespace SSU
                 // L1 and L2 are shown as the per-core size prefixed by the core count, for example
                 // "4 x 256" with a KB tag. L1 is taken from a single primary cache object, so
                 // every processor shows the same L1 size.
-                string cacheCountTemplate = wmiClassHandler.GetPropertyValue(obj, "NumberOfCores") + " x {0}";
+                string cacheCountTemplate = wmiClassHandler.GetPropertyValue(processorData, "NumberOfCores") + " x {0}";
 
                 cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.Level1Cache, Value = Helper.SetWithMeasurementTag(string.Format(cacheCountTemplate, wmiClassHandler.GetPropertyValue(objCache, "MaxCacheSize")), Resources.Format.ToolResource.Kilobytes) });
-                cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.Level2Cache, Value = Helper.SetWithMeasurementTag(string.Format(cacheCountTemplate, wmiClassHandler.GetPropertyValue(obj, "L2CacheSize")), Resources.Format.ToolResource.Kilobytes) });
-                cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.Level3Cache, Value = Helper.ConvertByteToFormattedMB(wmiClassHandler.GetPropertyValue(obj, "L3CacheSize")) });
+                cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.Level2Cache, Value = Helper.SetWithMeasurementTag(string.Format(cacheCountTemplate, wmiClassHandler.GetPropertyValue(processorData, "L2CacheSize")), Resources.Format.ToolResource.Kilobytes) });
+                cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.Level3Cache, Value = Helper.ConvertByteToFormattedMB(wmiClassHandler.GetPropertyValue(processorData, "L3CacheSize")) });
 
                 Step();
-                AddIfFound(obj, cpuSubNode);
+                AddIfFound(processorData, cpuSubNode);
                 Step();
                 node.Add(cpuSubNode);
             }

@@ -360,12 +360,12 @@ namespace SSU
 
             // The caption is passed through the marketing name lookup, and the result also decides
             // whether the firmware row gets a support link.
-            string modelNumber = MarKetingNameLUTClass.GetMarketingName(wmiClassHandler.GetPropertyValue(drive, "Caption"));
+            string marketingName = MarKetingNameLUTClass.GetMarketingName(wmiClassHandler.GetPropertyValue(drive, "Caption"));
 
             driverNode.Add(new NodeDetails()
             {
                 Name = Storage.Caption,
-                Value = modelNumber,
+                Value = marketingName,
             });
             driverNode.Add(new NodeDetails()
             {
@@ -427,7 +427,7 @@ namespace SSU
 
             // Only drives that Helper.IsIntel recognises by their marketing name get the firmware
             // page link and the link node type.
-            if (Helper.IsIntel(modelNumber))
+            if (Helper.IsIntel(marketingName))
             {
                 nodeFWRevision.Hyperlink = "https://support.example/solid-state-drives/firmware";
                 nodeFWRevision.NodeType = NodeType.INFO_LINK;
@@ -534,12 +534,12 @@ namespace SSU
             TraceObj trace = new TraceObj();
             string capabilities = "";
 
-            System.Resources.ResourceManager capablities = Storage.ResourceManager;
+            System.Resources.ResourceManager storageResources = Storage.ResourceManager;
 
             foreach (var capablity in wmiClassHandler.GetPropertyValue(drive, "Capabilities").Split(';'))
             {
 
-                var localizedValue = capablities.GetString("Capabilities" + capablity);
+                var localizedValue = storageResources.GetString("Capabilities" + capablity);
                 if (capabilities != "")
                 {
                     capabilities += ", ";
@@ -634,7 +634,7 @@ namespace SSU
             TraceObj trace = new TraceObj();
             try
             {
-                var smartData = Storage.ResourceManager;
+                var storageResources = Storage.ResourceManager;
                 // Each SMART attribute record in VendorSpecific is 12 bytes; the walk starts at
                 // offset 0, with the id at offset 2 and the raw value from offset 7.
                 int Delta = 12;
@@ -649,13 +649,13 @@ namespace SSU
                 // or model chosen in AssignDriverName.
                 bool isIntel = Helper.IsIntel(storageNode.Name);
 
-                smartNode = AddSmartData(isIntel, smartDetail, smartData, smartNode, Delta, vendorSearch);
+                smartNode = AddSmartData(isIntel, smartDetail, storageResources, smartNode, Delta, vendorSearch);
 
                 // A null result means there was no VendorSpecific data; the threshold pass can
                 // also return null, and in that case nothing is added.
                 if (smartNode != null)
                 {
-                    smartNode = AddSmartThreshold(smartData, smartNode, Delta, vendorSearch, wmiClassHandler.GetPropertyValue(smartDetail, "InstanceName"));
+                    smartNode = AddSmartThreshold(storageResources, smartNode, Delta, vendorSearch, wmiClassHandler.GetPropertyValue(smartDetail, "InstanceName"));
                     storageNode.Add(smartNode);
                 }
             }
@@ -670,7 +670,7 @@ namespace SSU
         /// per attribute whose current value byte is non-zero and whose id has a resource name,
         /// with the display value in ExtendedData and "0" in Value until thresholds are filled in.
         /// </summary>
-        private NodeDetails AddSmartData(bool isIntel, ManagementObject smartDetail, System.Resources.ResourceManager smartData, NodeDetails smartNode, int Delta, string vendorSearch)
+        private NodeDetails AddSmartData(bool isIntel, ManagementObject smartDetail, System.Resources.ResourceManager storageResources, NodeDetails smartNode, int Delta, string vendorSearch)
         {
             TraceObj trace = new TraceObj();
 
@@ -679,7 +679,7 @@ namespace SSU
                 return null;
             }
 
-            byte[] vendorSpecificBytes = ((byte[])((ManagementBaseObject)smartDetail)[vendorSearch]);
+            byte[] vendorSpecificBytes = (byte[])smartDetail[vendorSearch];
             for (int i = 0; i < vendorSpecificBytes.Length; i += Delta)
             {
                 // Offsets inside one 12-byte record starting at i: attribute id at i+2, current
@@ -697,7 +697,7 @@ namespace SSU
                     // prefix shown in the node name.
                     string attributeId = BitConverter.ToString(new byte[] { vendorSpecificBytes[attrId] });
 
-                    string attrName = smartData.GetString(Storage.Attribute + attributeId);
+                    string attrName = storageResources.GetString(Storage.Attribute + attributeId);
                     string decimalValue;
                     string hexValue;
                     byte[] rawData;
@@ -769,18 +769,18 @@ namespace SSU
                         else if (attrName == Storage.Attribute09 || attrName == Storage.AttributeF0 || attrName == Storage.AttributeB5 || attrName == Storage.AttributeAB)
                         {
                             // Only use the last 4 hex digits
-                            string temporaryString = hexValue;
+                            string hexDigits = hexValue;
                             // Keeps the last four hex digits so only the low 16 bits are shown:
                             // "0x1A0002F3" becomes "02F3", which gives 755.
-                            if (temporaryString.StartsWith("0x"))
+                            if (hexDigits.StartsWith("0x"))
                             {
-                                temporaryString = temporaryString.Remove(0, 2);
+                                hexDigits = hexDigits.Remove(0, 2);
                             }
-                            if (temporaryString.Length > 4)
+                            if (hexDigits.Length > 4)
                             {
-                                temporaryString = temporaryString.Remove(0, temporaryString.Length - 4);
+                                hexDigits = hexDigits.Remove(0, hexDigits.Length - 4);
                             }
-                            displayValue = HexToDecimal(temporaryString);
+                            displayValue = HexToDecimal(hexDigits);
                         }
                         else
                         {
@@ -826,7 +826,7 @@ namespace SSU
         /// the threshold query fails or that record has no VendorSpecific data, and the caller then
         /// drops the whole SMART node.
         /// </summary>
-        private NodeDetails AddSmartThreshold(System.Resources.ResourceManager smartData, NodeDetails smartNode, int Delta, string vendorSearch, string instanceName)
+        private NodeDetails AddSmartThreshold(System.Resources.ResourceManager storageResources, NodeDetails smartNode, int Delta, string vendorSearch, string instanceName)
         {
             TraceObj trace = new TraceObj();
             List<ManagementObject> cimSmartThresholdDetails = wmiClassHandler.RequestFilteredData("root\\WMI", "SELECT * FROM MSStorageDriver_FailurePredictThresholds") as List<ManagementObject>;
@@ -843,7 +843,7 @@ namespace SSU
                     return null;
                 }
 
-                byte[] vendorSpecificBytes = ((byte[])((ManagementBaseObject)cimSmartThreshold)[vendorSearch]);
+                byte[] vendorSpecificBytes = (byte[])cimSmartThreshold[vendorSearch];
                 for (int i = 0; i < vendorSpecificBytes.Length; i += Delta)
                 {
                     int attrId = i + 2;
@@ -857,7 +857,7 @@ namespace SSU
                     {
                         string attributeId = BitConverter.ToString(new byte[] { vendorSpecificBytes[attrId] });
 
-                        string nodeName = "0x" + attributeId + "  " + smartData.GetString(Storage.Attribute + attributeId);
+                        string nodeName = "0x" + attributeId + "  " + storageResources.GetString(Storage.Attribute + attributeId);
 
                         NodeDetails foundNode = smartNode.ChildNodes.Find(x => x.Name == nodeName);
 
@@ -1026,11 +1026,11 @@ namespace SSU
                 return;
             }
 
-            NodeDetails selectedMbObj = driverNode.ChildNodes.Find(delegate (NodeDetails x) { return x.Name.Contains(selectName); });
+            NodeDetails matchingNode = driverNode.ChildNodes.Find(delegate (NodeDetails x) { return x.Name.Contains(selectName); });
             
-            if (selectedMbObj != null)
+            if (matchingNode != null)
             {
-                selectedMbObj.Value = newValue;
+                matchingNode.Value = newValue;
             }
             else
             {
