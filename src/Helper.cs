@@ -148,11 +148,11 @@ namespace SSU
             return value;
         }
 
-        public static bool IsIntel(string adapterDisplayName)
+        public static bool IsIntel(string name)
         {
             // The check is case sensitive for "Intel(R)" and case insensitive for "INTEL " with
             // its trailing space, so names like "Intellisense" do not match.
-            if (adapterDisplayName.Contains("Intel(R)") || adapterDisplayName.ToUpper().Contains("INTEL "))
+            if (name.Contains("Intel(R)") || name.ToUpper().Contains("INTEL "))
             {
                 return true;
             }
@@ -222,7 +222,6 @@ namespace SSU
                 bSuccess = false;
             }
 
-            // Uses bitwise & so both operands are always evaluated.
             if (!bSuccess && target.ToLower().StartsWith("www")) // ProcessStart and Edge.exe won;t recognize truncated (http://) URLS but Windows/Chrome will.
             {
                 target = "http://" + target;
@@ -231,6 +230,7 @@ namespace SSU
                 bSuccess = OpenLink(target, false );
             }
 
+            // Uses bitwise & so both operands are always evaluated.
             if (!bSuccess & bDisplayMsgOnError)
             {
                 MsgBox msgBox = new MsgBox();
@@ -323,7 +323,7 @@ namespace SSU
         /// </summary>
         public static Boolean ProcessInfoRecursive(string[] infoArray, string filter, ref int index)
         {
-            string tmpstr = null;
+            string term = null;
             string boolOperator = null;
             bool result = false;
             bool bInvertMatch = false;
@@ -408,12 +408,12 @@ namespace SSU
                         int nextReserveChar = filter.IndexOfAny(new char[] { '(', ')', '&', '|', '!' }, index);
                         if (-1 != nextReserveChar)
                         {
-                            tmpstr = filter.Substring(index, nextReserveChar - index);
+                            term = filter.Substring(index, nextReserveChar - index);
                             index = nextReserveChar;
                         }
                         else // targe string is the last string in the filter
                         {
-                            tmpstr = filter.Substring(index, filter.Length - index);
+                            term = filter.Substring(index, filter.Length - index);
                             index = filter.Length;
                         }
 
@@ -455,7 +455,7 @@ namespace SSU
                             {
                                 if (false == result)
                                 {
-                                    result = FindMatch(infoArray, tmpstr, ref bInvertMatch);
+                                    result = FindMatch(infoArray, term, ref bInvertMatch);
                                 }
                             }
                             else
@@ -464,7 +464,7 @@ namespace SSU
                                 {
                                     if (result)
                                     {
-                                        result = FindMatch(infoArray, tmpstr, ref bInvertMatch);
+                                        result = FindMatch(infoArray, term, ref bInvertMatch);
                                     }
                                 }
                             }
@@ -472,10 +472,10 @@ namespace SSU
                         else
                         {
                             // The first term in a group sets the result directly.
-                            result = FindMatch(infoArray, tmpstr, ref bInvertMatch);
+                            result = FindMatch(infoArray, term, ref bInvertMatch);
                         }
 
-                        tmpstr = null;
+                        term = null;
                         boolOperator = null;
                         break;
                 }

@@ -651,11 +651,11 @@ namespace SSU
             RegistryKey? localKey = Registry.LocalMachine;
             try
             {
-                RegistryKey? dmixKey = localKey.OpenSubKey("Software\\INTEL\\Wireless\\Install");
-                if (dmixKey != null)
+                RegistryKey? wirelessKey = localKey.OpenSubKey("Software\\INTEL\\Wireless\\Install");
+                if (wirelessKey != null)
                 {
-                    object? optionVersion = dmixKey.GetValue("Version");
-                    dmixKey.Close();
+                    object? optionVersion = wirelessKey.GetValue("Version");
+                    wirelessKey.Close();
                     if (optionVersion != null)
                     {
                         version = optionVersion.ToString();
@@ -1027,13 +1027,13 @@ namespace SSU
                 foreach (string val in vals)
                 {
                     // Collect the setting name
-                    object? tmp = netKey.GetValue(val);
-                    if (tmp != null)
+                    object? valueData = netKey.GetValue(val);
+                    if (valueData != null)
                     {
                         // Each value under the adapter key is checked under three parameter
                         // locations. A value that has a description in more than one of them is
                         // added once for each location.
-                        string setting = CheckValue(tmp);
+                        string setting = CheckValue(valueData);
 
                         // Construct a list of locations with the settings name
                         List<string> locations = new List<String>
