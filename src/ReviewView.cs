@@ -50,21 +50,21 @@ namespace SSU
 
         private void SelectControl()
         {
-            string selectionItem1 = "";
+            string selectedView = "";
             if (selectionView.SelectedItem != null)
             {
-                selectionItem1 = selectionView.SelectedItem.ToString();
+                selectedView = selectionView.SelectedItem.ToString();
             }
             else
             {
                 // Needs at least one item, so either summaryInfo with data or systemInfo must be
                 // present.
-                selectionItem1 = selectionView.Items[0].ToString();
-                selectionView.Text = selectionItem1;
+                selectedView = selectionView.Items[0].ToString();
+                selectionView.Text = selectedView;
             }
 
             reviewBody.Controls.Clear();
-            switch (selectionItem1)
+            switch (selectedView)
             {
                 case "Summary View":
                     reviewBody.Controls.Add(summaryInfo);
@@ -134,7 +134,7 @@ namespace SSU
             }
             if (bSearch || bViewSwitch)
             {
-                string selectionItem1 = "";
+                string selectedView = "";
                 string searchText = "";
                 // The view and the search text are read, and the view emptied, on the interface
                 // thread.
@@ -142,12 +142,12 @@ namespace SSU
                 {
                     if (selectionView.SelectedItem != null)
                     {
-                        selectionItem1 = selectionView.SelectedItem.ToString();
+                        selectedView = selectionView.SelectedItem.ToString();
                     }
                     else
                     {
-                        selectionItem1 = selectionView.Items[0].ToString();
-                        selectionView.Text = selectionItem1;
+                        selectedView = selectionView.Items[0].ToString();
+                        selectionView.Text = selectedView;
                     }
                     reviewBody.Controls.Clear();
                     searchText = SearchBox.Text;
@@ -170,7 +170,7 @@ namespace SSU
                         searchText = searchText.Replace("NOT ", "!");
                     }
                 }
-                switch (selectionItem1)
+                switch (selectedView)
                 {
                     case "Summary View":
                         SyncContext.Send(delegate { summaryInfo.SearchTreeView(searchText); }, null);
@@ -194,18 +194,18 @@ namespace SSU
 
         private void ReloadView(object state)
         {
-            string selectionItem1 = "";
+            string selectedView = "";
             if (selectionView.SelectedItem != null)
             {
-                selectionItem1 = selectionView.SelectedItem.ToString();
+                selectedView = selectionView.SelectedItem.ToString();
             }
             else
             {
-                selectionItem1 = selectionView.Items[0].ToString();
-                selectionView.Text = selectionItem1;
+                selectedView = selectionView.Items[0].ToString();
+                selectionView.Text = selectedView;
             }
             reviewBody.Controls.Clear();
-            switch (selectionItem1)
+            switch (selectedView)
             {
                 case "Summary View":
                     reviewBody.Controls.Add(summaryInfo);

@@ -35,21 +35,19 @@ namespace SSU
         /// <summary>
         /// Initializes a new instance of the <see cref="ShowProgress" /> class.
         /// </summary>
-        /// <param name="m_ComputerDetails">The Data</param>
-        public ShowProgress(ComputerDetails m_ComputerDetails)
+        /// <param name="computerDetails">The Data</param>
+        public ShowProgress(ComputerDetails computerDetails)
         {
             InitializeComponent();
 
-            this.m_ProgressBar = new Progress(this.progressBar, m_ComputerDetails);
+            this.m_ProgressBar = new Progress(this.progressBar, computerDetails);
 
             cts = new CancellationTokenSource();
             CancellationToken cancellationToken = cts.Token;
 
             // The token is captured before the thread exists, so the worker watches the same
             // source that StopProgress cancels.
-            ThreadStart m_progressThreadStart = new ThreadStart(() => this.m_ProgressBar.Start(cancellationToken));
-
-            this.m_ProgressThread = new Thread(m_progressThreadStart);
+            this.m_ProgressThread = new Thread(() => this.m_ProgressBar.Start(cancellationToken));
         }
 
         /// <summary>

@@ -86,7 +86,6 @@ namespace SSU
             // Group keys must match the Name values set in the designer. An unknown key gives
             // null, and a row with a null Group falls outside the named groups.
             ListViewGroup group = summaryView.Groups["SystemInformation"];
-            m_ComputerDetails.RootNode.ChildNodes.Find(x => x.Name == Resources.Format.Computer.Processor);
             NodeDetails systemType = m_ComputerDetails.RootNode.ChildNodes.Find(x => x.Name == Resources.Format.Computer.SystemType);
 
             AddOSSystemInformation(ref osName, ref osVersion, ref physicalMemoryInstalled);
@@ -478,12 +477,12 @@ namespace SSU
                 
                 string meVersion = Resources.Format.ToolResource.notAvail;
                 string lmsVersion = Resources.Format.ToolResource.notAvail;
-                NodeDetails IsEnabled = amtNode.ChildNodes.Find(x => x.Name == Resources.Format.ManagementEngine.vProEnabled);
-                if (IsEnabled != null && !string.IsNullOrEmpty(IsEnabled.Value))
+                NodeDetails vProEnabledNode = amtNode.ChildNodes.Find(x => x.Name == Resources.Format.ManagementEngine.vProEnabled);
+                if (vProEnabledNode != null && !string.IsNullOrEmpty(vProEnabledNode.Value))
                 {
                     // The match is exact and case-sensitive on "True". Any other non-empty value
                     // reads as Disabled. A missing or empty value leaves isEnabled at notDetected.
-                    if (IsEnabled.Value == "True") { isEnabled = Resources.Format.ToolResource.Enabled; }
+                    if (vProEnabledNode.Value == "True") { isEnabled = Resources.Format.ToolResource.Enabled; }
                     else { isEnabled = Resources.Format.ToolResource.Disabled; }
                 }
 

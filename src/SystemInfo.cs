@@ -139,7 +139,7 @@ namespace SSU
             }
         }
 
-        private void treeView_AfterSelect(System.Object sender, TreeViewEventArgs EventArgs)
+        private void treeView_AfterSelect(System.Object sender, TreeViewEventArgs e)
         {
             ChangeTreeViewSelection();
         }
@@ -156,14 +156,12 @@ namespace SSU
             string strCurrentSelection = treeView.SelectedNode.Text;
 
             List<string> ParentString = new List<string>();
-            List<int> ParentIndex = new List<int>();
 
             // Walks up to the root and inserts at the front, so ParentString runs from the root
             // down to the selection.
             for(TreeNode node = treeView.SelectedNode; node != null; node = node.Parent)
             {
                 ParentString.Insert(0, node.Text);
-                ParentIndex.Insert(0, node.Index);
             }
 
             NodeDetails currentNode = (NodeDetails)treeView.SelectedNode.Tag;
@@ -211,8 +209,7 @@ namespace SSU
         {
             // Restores the percentage against the current width. Saving 243 of 500 stores 48.6; at
             // a width of 800 this gives round(388.8) = 389.
-            double iSplitterDistance = ((double)systemInfoPanel.Width) * (savedDisplays.SplitterDistance / 100);
-            systemInfoPanel.SplitterDistance = (int)Math.Round(iSplitterDistance);
+            systemInfoPanel.SplitterDistance = (int)Math.Round(systemInfoPanel.Width * (savedDisplays.SplitterDistance / 100));
         }
 
         /// <summary>
@@ -223,8 +220,7 @@ namespace SSU
         private void SetSplitterDistanceUsingPercentage(SSU.Resources.SaveDisplay savedDisplays)
         {
             // Worked example: a distance of 243 on a 500-wide panel is stored as 48.6.
-            double SplitterPercentage = (((double)systemInfoPanel.SplitterDistance) / (systemInfoPanel.Width)) * 100;
-            savedDisplays.SplitterDistance = SplitterPercentage;
+            savedDisplays.SplitterDistance = (((double)systemInfoPanel.SplitterDistance) / (systemInfoPanel.Width)) * 100;
         }
 
         private void SetRows(NodeDetails currentNode, bool bThreeCols, List<string> ParentString)
@@ -323,7 +319,7 @@ namespace SSU
             if (SystemDetails.SelectedItems.Count == 0)
                 return;
 
-            System.Text.StringBuilder strTemp = new System.Text.StringBuilder();
+            System.Text.StringBuilder copiedText = new System.Text.StringBuilder();
 
             foreach (ListViewItem item in SystemDetails.SelectedItems)
             {
@@ -345,16 +341,16 @@ namespace SSU
 
                     if (hyperlink != strText && !String.IsNullOrEmpty(strText))
                     {
-                        strTemp.Append(strText);
-                        strTemp.Append("\t"); // delimiter
+                        copiedText.Append(strText);
+                        copiedText.Append("\t"); // delimiter
                     }
                 }
 
-                strTemp.Append(hyperlink);
-                strTemp.Append("\r\n"); // delimiter
+                copiedText.Append(hyperlink);
+                copiedText.Append("\r\n"); // delimiter
             }
 
-            Clipboard.SetDataObject(strTemp.ToString());
+            Clipboard.SetDataObject(copiedText.ToString());
         }
 
         /// <summary>

@@ -139,28 +139,26 @@ namespace SSU
         public bool SupportedOSCheck()
         {
             TraceObj __obj = new TraceObj();
-            var hklm = Registry.LocalMachine;
-            var legacyOsFlag = false;
-            ManagementObjectSearcher? mojs = null;
+            var isSupported = false;
+            ManagementObjectSearcher? searcher = null;
             ManagementObjectCollection? results = null;
 
             try
             {
                 String osType = CollectOSType();
-                mojs = new ManagementObjectSearcher(@"root\CIMV2", @"SELECT * FROM Win32_ComputerSystem");
+                searcher = new ManagementObjectSearcher(@"root\CIMV2", @"SELECT * FROM Win32_ComputerSystem");
 
-                results = mojs.Get();
+                results = searcher.Get();
                 foreach (var mojObject in results)
                 {
-                    var mo = (ManagementObject)mojObject;
-                    var pcSystemType = mo.GetPropertyValue("SystemType").ToString();
+                    var pcSystemType = mojObject.GetPropertyValue("SystemType").ToString();
 
                     if ((osType == "Server Core") || ((osType == "Server") && (pcSystemType == "x86-based PC")))
                     {
                         MessageBox.Show(ToolResource.supportedOSMessage, ToolResource.projectName);
                         break;
                     }
-                    legacyOsFlag = true;
+                    isSupported = true;
                 }
             }
             finally
@@ -168,10 +166,10 @@ namespace SSU
                 // Releases the results and the searcher even when the query throws; the exception
                 // still propagates out of the constructor.
                 results?.Dispose();
-                mojs?.Dispose();
+                searcher?.Dispose();
             }
 
-            return legacyOsFlag;
+            return isSupported;
         }
 
         /// <summary>
