@@ -77,10 +77,10 @@ namespace SSU.Controllers
                         {
                             // The value after the first colon is used, so "DirectX Version:
                             // DirectX 12" gives "DirectX 12".
-                            string[] temp = line?.Split(':');
-                            if (temp.Length > 1)
+                            string[] parts = line?.Split(':');
+                            if (parts.Length > 1)
                             {
-                                ver = temp[1].Trim();
+                                ver = parts[1].Trim();
                                 break;
                             }
                         }
@@ -125,10 +125,10 @@ namespace SSU.Controllers
                     {
                         // Only the text between the first and second colon is kept, so for "Driver
                         // Date/Size: 1/1/2020 10:00:00 AM" the time part after "10" is lost.
-                        string[] temp = line.Split(':');
-                        if (temp.Length > 1)
+                        string[] parts = line.Split(':');
+                        if (parts.Length > 1)
                         {
-                            val = temp[1].Trim();
+                            val = parts[1].Trim();
                             break;
                         }
                     }

@@ -60,7 +60,7 @@ namespace SSU.Controllers
         /// Collect Power Mgmt Capabilities for the current processor 
         /// </summary>
         /// <returns></returns>
-        string CollectPowerManagementCapabilities(ManagementObject processorData);
+        string CollectPowerManagementCapabilities(ManagementObject device);
 
 
         /// <summary>
@@ -146,9 +146,9 @@ namespace SSU.Controllers
         /// Save classes
         /// </summary>
         /// <param name="scope"></param>
-        /// <param name="queryString"></param>
+        /// <param name="path"></param>
         /// <returns></returns>
-        bool SaveClassData(string scope, string queryString);
+        bool SaveClassData(string scope, string path);
 
         /// <summary>
         /// Save Classes data

@@ -49,15 +49,15 @@ public class WMIClassesController : IWMIClassesController
     /// <summary>
     /// Collect availability description.
     /// </summary>
-    /// <param name="processorData">The processor data.</param>
+    /// <param name="device">The device data.</param>
     /// <returns>System.String.</returns>
-    public string CollectAvailabilityDescription(ManagementObject processorData)
+    public string CollectAvailabilityDescription(ManagementObject device)
     {
         // Looks up the resource key "Availability" plus the raw code. For example, code 3 reads
         // key Availability3. A missing key falls back to "not available".
         _ = new TraceObj();
         var resourceMan = SSU.Resources.Format.ToolResource.ResourceManager;
-        var availability = GetPropertyValue(processorData, "Availability");
+        var availability = GetPropertyValue(device, "Availability");
         var availabilityDescription = resourceMan.GetString($"Availability{availability}");
         return availabilityDescription ?? SSU.Resources.Format.ToolResource.notAvail;
     }
@@ -103,9 +103,9 @@ public class WMIClassesController : IWMIClassesController
     /// <summary>
     /// Collect power management capabilities.
     /// </summary>
-    /// <param name="processorData">The processor data.</param>
+    /// <param name="device">The device data.</param>
     /// <returns>System.String.</returns>
-    public string CollectPowerManagementCapabilities(ManagementObject processorData)
+    public string CollectPowerManagementCapabilities(ManagementObject device)
     {
         // Splits the ';'-joined code list and maps each code to the resource key
         // "PowerManagementCapabilities" plus the code. For example, "1;3" looks up
@@ -115,7 +115,7 @@ public class WMIClassesController : IWMIClassesController
         _ = new TraceObj();
         string powerManagementCapabilities = string.Empty;
         var resourceMan = SSU.Resources.Format.Processor.ResourceManager;
-        var capabilitiesList = GetPropertyValue(processorData, "PowerManagementCapabilities");
+        var capabilitiesList = GetPropertyValue(device, "PowerManagementCapabilities");
         var capabilities = capabilitiesList.Split(';');
         foreach (var capability in capabilities)
         {
@@ -221,8 +221,8 @@ public class WMIClassesController : IWMIClassesController
         // padding; for example, 2147483648 becomes "0x80000000".
         foreach (ManagementObject physicalEthernetEepromWmi in intlLanEETrackId)
         {
-            UInt64 eEtrackIdInt64 = Convert.ToUInt64(GetPropertyValue(physicalEthernetEepromWmi, "Id"));
-            return "0x" + eEtrackIdInt64.ToString("X");
+            UInt64 eTrackId = Convert.ToUInt64(GetPropertyValue(physicalEthernetEepromWmi, "Id"));
+            return "0x" + eTrackId.ToString("X");
         }
         return SSU.Resources.Format.ToolResource.notAvail;
     }
@@ -338,8 +338,7 @@ public class WMIClassesController : IWMIClassesController
     public IEnumerable<ManagementObject> CollectPageFileUsageData()
     {
         _ = new TraceObj();
-        var allPages = wmiClassesModel.Win32_PageFileUsage;
-        return allPages ?? new List<ManagementObject>();
+        return wmiClassesModel.Win32_PageFileUsage ?? new List<ManagementObject>();
     }
 
     /// <summary>
@@ -483,7 +482,7 @@ public class WMIClassesController : IWMIClassesController
         string chipset = SSU.Resources.Format.ToolResource.notAvail;
         if (PNPEntity != null)
         {
-            string caption = ((ManagementObject)PNPEntity).GetPropertyValue("Caption").ToString();
+            string caption = PNPEntity.GetPropertyValue("Caption").ToString();
             int index = caption.IndexOf(SSU.Resources.Format.Motherboard.Chipset);
             if (index > 0)
                 chipset = caption.Substring(0, index);
@@ -796,25 +795,25 @@ public class WMIClassesController : IWMIClassesController
         // Walks two associations, disk to partitions and then each partition to its logical disks.
         // Partitions whose query fails are skipped, so the list can be partial.
         _ = new TraceObj();
-        var logicalDisk = new List<ManagementObject>();
+        var logicalDisks = new List<ManagementObject>();
         string selector = $"ASSOCIATORS OF {{Win32_DiskDrive.DeviceID='{EscapeWqlValue(deviceId)}'}} WHERE AssocClass = Win32_DiskDriveToDiskPartition";
-        var associatedDevices = RequestFilteredData(@"root\CIMV2", selector) as List<ManagementObject>;
-        if (associatedDevices != null)
+        var partitions = RequestFilteredData(@"root\CIMV2", selector) as List<ManagementObject>;
+        if (partitions != null)
         {
-            foreach (ManagementObject wmiCollection in associatedDevices)
+            foreach (ManagementObject partition in partitions)
             {
-                string selector2 = $"ASSOCIATORS OF {{Win32_DiskPartition.DeviceID='{EscapeWqlValue(wmiCollection.Properties["DeviceID"].Value.ToString())}'}} WHERE AssocClass = Win32_LogicalDiskToPartition";
-                var associatedDevices2 = RequestFilteredData(@"root\CIMV2", selector2) as List<ManagementObject>;
-                if (associatedDevices2 != null)
+                string partitionSelector = $"ASSOCIATORS OF {{Win32_DiskPartition.DeviceID='{EscapeWqlValue(partition.Properties["DeviceID"].Value.ToString())}'}} WHERE AssocClass = Win32_LogicalDiskToPartition";
+                var partitionLogicalDisks = RequestFilteredData(@"root\CIMV2", partitionSelector) as List<ManagementObject>;
+                if (partitionLogicalDisks != null)
                 {
-                    foreach (ManagementObject logicaldrive in associatedDevices2)
+                    foreach (ManagementObject logicalDisk in partitionLogicalDisks)
                     {
-                        logicalDisk.Add(logicaldrive);
+                        logicalDisks.Add(logicalDisk);
                     }
                 }
             }
         }
-        return logicalDisk;
+        return logicalDisks;
     }
 
     /// <summary>
@@ -932,8 +931,7 @@ public class WMIClassesController : IWMIClassesController
             if (wmiRequestException.Message.Trim() == SSU.Resources.Format.ToolResource.InvalidNamespace)
                 invalidNameSpaces.Add(scopeDetails);
 
-            string format = string.Format(SSU.Resources.Format.ToolResource.QueryExceptionMessage, scopeDetails, queryString, wmiRequestException.Message);
-            t.Error(format);
+            t.Error(string.Format(SSU.Resources.Format.ToolResource.QueryExceptionMessage, scopeDetails, queryString, wmiRequestException.Message));
             return null;
         }
         finally
@@ -1302,8 +1300,7 @@ public class WMIClassesController : IWMIClassesController
             if (wmiRequestException.Message.Trim() == SSU.Resources.Format.ToolResource.InvalidNamespace)
                 invalidNameSpaces.Add(scopeDetails);
 
-            string format = string.Format(SSU.Resources.Format.ToolResource.QueryExceptionMessage, scopeDetails, pathDetails, wmiRequestException.Message);
-            t.Error(format);
+            t.Error(string.Format(SSU.Resources.Format.ToolResource.QueryExceptionMessage, scopeDetails, pathDetails, wmiRequestException.Message));
             return null;
         }
         finally
