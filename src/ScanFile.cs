@@ -22,7 +22,7 @@ namespace SSU
             using (XmlWriter writer = XmlWriter.Create(fileName, settings))
             {
                 writer.WriteStartDocument();
-                writer.WriteComment(XMLFile.YAMLVersionHeader);
+                writer.WriteComment(XMLFile.XMLVersionHeader);
                 writer.WriteStartElement(XMLFile.RootNodeName);
                 writer.WriteComment(XMLFile.SSUInfoHEader);
                 writer.WriteElementString(XMLFile.IDElement, XMLFile.SSUFileIdentifier);

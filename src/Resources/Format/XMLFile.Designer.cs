@@ -159,9 +159,9 @@ namespace SSU.Resources.Format {
             }
         }
         
-        internal static string YAMLVersionHeader {
+        internal static string XMLVersionHeader {
             get {
-                return ResourceManager.GetString("YAMLVersionHeader", resourceCulture);
+                return ResourceManager.GetString("XMLVersionHeader", resourceCulture);
             }
         }
     }
