@@ -143,53 +143,53 @@ namespace SSU
                     switch (detail)
                     {
                         case "checkBios":
-                            saveClasses(Constants.CIMV2, new[] { "Win32_BIOS" });
+                            saveClasses(Constants.CIMV2, new[] { Constants.BiosPath });
                             Settings_Computer computer = new Settings_Computer(this, wmiClass);
                             computer.Populate();
                             root = computer.RootNode;
                             break;
                         case "checkMemory":
-                            saveClasses(Constants.CIMV2, new[] { "Win32_PhysicalMemory" });
+                            saveClasses(Constants.CIMV2, new[] { Constants.PhysicalMemoryPath });
                             Settings_Memory memory = new Settings_Memory(this, wmiClass);
                             memory.Populate();
                             categories.Add(memory.RootNode);
                             break;
                         case "checkMotherboard":
-                            saveClasses(Constants.CIMV2, new[] { "Win32_MotherboardDevice", "Win32_Baseboard", "Win32_PnPEntity", "Win32_BIOS" });
+                            saveClasses(Constants.CIMV2, new[] { Constants.MotherboardDevicePath, Constants.BaseboardPath, Constants.PNPEntityPath, Constants.BiosPath });
                             Settings_Motherboard motherboard = new Settings_Motherboard(this, wmiClass);
                             motherboard.Populate();
                             categories.Add(motherboard.RootNode);
                             break;
                         case "checkNetworks":
-                            saveClasses(Constants.CIMV2, new[] { "Win32_NetworkAdapter", "Win32_NetworkAdapterConfiguration", "Win32_PnPEntity", "Win32_PnPSignedDriver" });
-                            saveClasses(Constants.STANDARDCIMV2, new[] { "MSFT_NetAdapterBindingSettingData" });
-                            saveClasses(Constants.WMI, new[] { "MSPower_DeviceEnable", "MSPower_DeviceWakeEnable", "MSNdis_DeviceWakeOnMagicPacketOnly" });
-                            saveClasses(Constants.IntelNCS2, new[] { "IANet_VLAN", "IANet_TeamOfAdapters", "IANet_PhysicalEthernetAdapter", "IANet_LogicalEthernetAdapter", "IANet_AdapterSettingString" });
+                            saveClasses(Constants.CIMV2, new[] { Constants.NetworkAdapterPath, Constants.NetworkAdapterConfigurationPath, Constants.PNPEntityPath, Constants.PNPSignedDriverPath });
+                            saveClasses(Constants.STANDARDCIMV2, new[] { Constants.MSFT_NetAdapterBindingSettingDataPath });
+                            saveClasses(Constants.WMI, new[] { Constants.MSPower_DeviceEnable, Constants.MSPower_DeviceWakeEnable, Constants.MSPower_DeviceWakeMagicPacket });
+                            saveClasses(Constants.IntelNCS2, new[] { Constants.IANetVLANPath, Constants.IANetTeamOfAdaptersPath, Constants.IANetPhysicalEthernetAdapterPath, Constants.IANetLogicalEthernetAdapterPath, Constants.IANetAdapterSettingPath });
                             Settings_Networking networking = new Settings_Networking(this, wmiClass, m_Registration, m_DeviceIoControl);
                             networking.Populate();
                             categories.Add(networking.RootNode);
                             break;
                         case "checkVideo":
-                            saveClasses(Constants.CIMV2, new[] { "Win32_VideoController", "Win32_PnPEntity", "Win32_PnPSignedDriver" });
+                            saveClasses(Constants.CIMV2, new[] { Constants.VideoControllerPath, Constants.PNPEntityPath, Constants.PNPSignedDriverPath });
                             Settings_Display display = new Settings_Display(this, wmiClass, m_Registration, m_DirectX);
                             display.Populate();
                             categories.Add(display.RootNode);
                             break;
                         case "checkOS":
-                            saveClasses(Constants.CIMV2, new[] { "Win32_PageFileUsage", "Win32_PhysicalMemory" });
+                            saveClasses(Constants.CIMV2, new[] { Constants.PageFileUsagePath, Constants.PhysicalMemoryPath });
                             Settings_OperatingSystem operatingSystem = new Settings_OperatingSystem(this, wmiClass, m_Registration);
                             operatingSystem.Populate();
                             categories.Add(operatingSystem.RootNode);
                             break;
                         case "checkProcessor":
-                            saveClasses(Constants.CIMV2, new[] { "Win32_PnPEntity", "Win32_PnPSignedDriver" });
+                            saveClasses(Constants.CIMV2, new[] { Constants.PNPEntityPath, Constants.PNPSignedDriverPath });
                             Settings_Processor processor = new Settings_Processor(this, wmiClass, m_Registration);
                             processor.Populate();
                             categories.Add(processor.RootNode);
                             break;
                         case "checkStorage":
-                            saveClasses(Constants.CIMV2, new[] { "Win32_DiskDrive", "Win32_Volume", "Win32_PnPSignedDriver" });
-                            saveClasses(Constants.WMI, new[] { "MSFC_FCAdapterHBAAttributes" });
+                            saveClasses(Constants.CIMV2, new[] { Constants.DiskDrivePath, Constants.VolumnPath, Constants.PNPSignedDriverPath });
+                            saveClasses(Constants.WMI, new[] { Constants.MSFC_FcAdapterHBAAttributesPath });
                             Settings_Storage storage = new Settings_Storage(this, wmiClass, m_DeviceIoControl);
                             storage.Populate();
                             categories.Add(storage.RootNode);

@@ -115,7 +115,7 @@ namespace SSU
 
         // StandardCimv2 queries
         // Use this string format for TeamedMemberAdapterLinkQuery: string.Format(TeamedMemberAdapterLinkQuery, TeamedAdapterObjectPath)
-        //  where TeamedAdapterObjectPath is the queryObject.Path returned from WMIDirect.RequestFilteredData
+        //  where TeamedAdapterObjectPath is the queryObject.Path returned from WMIClassesController.RequestFilteredData
         public const string TeamedMemberAdapterLinkQuery = "REFERENCES OF {0} WHERE ResultClass = IANet_TeamedMemberAdapter";
 
         // Path options
@@ -132,7 +132,7 @@ namespace SSU
         public const string PhysicalMemoryPath = "Win32_PhysicalMemory";
         public const string PageFileUsagePath = "Win32_PageFileUsage";
         public const string ProcessorPath = "Win32_Processor";
-        public const string MemoryboardPath = "Win32_MotherboardDevice";
+        public const string MotherboardDevicePath = "Win32_MotherboardDevice";
         public const string BaseboardPath = "Win32_Baseboard";
         public const string BiosPath = "Win32_BIOS";
         public const string IANetVLANPath = "IANet_VLAN";

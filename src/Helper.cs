@@ -152,7 +152,7 @@ namespace SSU
         {
             // The check is case sensitive for "Intel(R)" and case insensitive for "INTEL " with
             // its trailing space, so names like "Intellisense" do not match.
-            if (name.Contains("Intel(R)") || name.ToUpper().Contains("INTEL "))
+            if (name.Contains(Constants.IntelIdentifier) || name.ToUpper().Contains(Constants.IntelName))
             {
                 return true;
             }

@@ -54,7 +54,7 @@ namespace SSU
             ManagementObjectCollection coll = null;
             try
             {
-                s = new System.Management.ManagementObjectSearcher("root\\CIMV2", "SELECT * FROM Win32_NetworkAdapter WHERE PhysicalAdapter != 'FALSE'");
+                s = new System.Management.ManagementObjectSearcher(Constants.CIMV2, Constants.NetworkAdapterQuery);
                 SafeGet(s, ref coll);
 
                 // The budget is 10 steps per physical adapter plus 3. For 2 adapters that is 23
@@ -75,7 +75,7 @@ namespace SSU
             ManagementObjectCollection coll = null;
             try
             {
-                s = new System.Management.ManagementObjectSearcher("root\\CIMV2", "SELECT * FROM Win32_VideoController");
+                s = new System.Management.ManagementObjectSearcher(Constants.CIMV2, Constants.VideoControllerQuery);
                 SafeGet(s, ref coll);
 
                 // The budget is 6 steps per video controller plus 1. For 2 controllers that is 13
@@ -230,7 +230,7 @@ namespace SSU
                 // Backslashes and quotes are escaped for WQL, because PnP device IDs contain
                 // backslashes.
                 string sQuery = "SELECT * FROM WIN32_PNPSignedDriver WHERE DeviceClass='" + DeviceClass.Replace(@"\", @"\\").Replace("'", @"\'") + "' AND DeviceID='" + pnpDeviceID.Replace(@"\", @"\\").Replace("'", @"\'") + "'";
-                mcSdrv = new System.Management.ManagementObjectSearcher("root\\CIMV2", sQuery);
+                mcSdrv = new System.Management.ManagementObjectSearcher(Constants.CIMV2, sQuery);
 
                 // Only the first matching signed-driver record is used.
                 if (SafeGet(mcSdrv, ref searchEnumDrv) && searchEnumDrv != null && searchEnumDrv.MoveNext())
@@ -252,7 +252,7 @@ namespace SSU
                     if (!String.IsNullOrEmpty(serviceName))
                     {
                         Driver = ToolResource.unknown;
-                        mcS = new System.Management.ManagementObjectSearcher("root\\CIMV2", "SELECT * FROM Win32_SystemDriver WHERE Name= '" + serviceName.Replace(@"\", @"\\").Replace("'", @"\'") + "'");
+                        mcS = new System.Management.ManagementObjectSearcher(Constants.CIMV2, "SELECT * FROM Win32_SystemDriver WHERE Name= '" + serviceName.Replace(@"\", @"\\").Replace("'", @"\'") + "'");
                         if (SafeGet(mcS, ref searchEnumSvc) && searchEnumSvc != null && searchEnumSvc.MoveNext())
                         {
                             ManagementObject service = (ManagementObject)searchEnumSvc.Current;

@@ -68,8 +68,8 @@ namespace SSU
             node.Add(
               new NodeDetails(
                 SSU.Resources.Format.Computer.BaseBoardManufacturer,
-                "root\\CIMV2",
-                "SELECT * FROM Win32_BaseBoard",
+                Constants.CIMV2,
+                Constants.BaseBoardQuery,
                 "Manufacturer"),
               false);
 
@@ -113,7 +113,7 @@ namespace SSU
 
             // The cast yields null if the controller returns anything other than a List, and then
             // both values keep the not-available text.
-            List<ManagementObject>? collectionSysInfo = this.wmiClassHandler.RequestFilteredData("root\\WMI", "SELECT * FROM MS_SystemInformation") as List<ManagementObject>;
+            List<ManagementObject>? collectionSysInfo = this.wmiClassHandler.RequestFilteredData(Constants.WMI, Constants.MSSysInfoQuery) as List<ManagementObject>;
             string systemManufacturer = SSU.Resources.Format.ToolResource.notAvail;
             string systemSKU = SSU.Resources.Format.ToolResource.notAvail;
             // Only the first instance is read; any further MS_SystemInformation rows are ignored.
@@ -133,7 +133,7 @@ namespace SSU
 
             // Model and SystemType come from the first Win32_ComputerSystem row only, with
             // not-available kept when the query returns nothing or a non-List.
-            List<ManagementObject>? collectionComp = this.wmiClassHandler.RequestFilteredData("root\\CIMV2", "SELECT * FROM Win32_ComputerSystem") as List<ManagementObject>;
+            List<ManagementObject>? collectionComp = this.wmiClassHandler.RequestFilteredData(Constants.CIMV2, Constants.CompSysQuery) as List<ManagementObject>;
 
             string systemModel = SSU.Resources.Format.ToolResource.notAvail;
             string systemType = SSU.Resources.Format.ToolResource.notAvail;
@@ -226,7 +226,7 @@ namespace SSU
             ManagementObjectCollection? diskPartition = null;
             try
             {
-                biosModeSearcher = new ManagementObjectSearcher(@"root\CIMV2", "SELECT * FROM Win32_DiskPartition");
+                biosModeSearcher = new ManagementObjectSearcher(Constants.CIMV2, Constants.DiskPartitionQuery);
                 // SafeGet fills diskPartition, and the loop below iterates it.
                 if (SafeGet(biosModeSearcher, ref diskPartition))
                 {
@@ -273,7 +273,7 @@ namespace SSU
             ManagementObjectSearcher? searcher = null;
             try
             {
-                searcher = new ManagementObjectSearcher(@"root\WMI", "SELECT * FROM MS_SystemInformation");
+                searcher = new ManagementObjectSearcher(Constants.WMI, Constants.MSSysInfoQuery);
                 ManagementObjectCollection.ManagementObjectEnumerator? enumerator = null;
 
                 if (SafeGet(searcher, ref enumerator))
@@ -309,7 +309,7 @@ namespace SSU
             ManagementObjectSearcher? searcher = null;
             try
             {
-                searcher = new ManagementObjectSearcher(@"root\WMI", "SELECT * FROM MS_SystemInformation");
+                searcher = new ManagementObjectSearcher(Constants.WMI, Constants.MSSysInfoQuery);
                 ManagementObjectCollection.ManagementObjectEnumerator? enumerator = null;
 
                 if (SafeGet(searcher, ref enumerator))
@@ -344,7 +344,7 @@ namespace SSU
 
             try
             {
-                object? secureBootValue = Registry.GetValue(@"HKEY_LOCAL_MACHINE\SYSTEM\CurrentControlSet\Control\SecureBoot\State", "UEFISecureBootEnabled", 0);
+                object? secureBootValue = Registry.GetValue(Constants.SecureBootStateKey, Constants.SecureBootStateValueName, 0);
                 if (secureBootValue == null)
                 {
                     return secureState;
@@ -422,7 +422,7 @@ namespace SSU
             ManagementObjectSearcher? searcher = null;
             try
             {
-                searcher = new ManagementObjectSearcher(@"root\CIMV2", "SELECT * FROM Win32_ComputerSystem");
+                searcher = new ManagementObjectSearcher(Constants.CIMV2, Constants.CompSysQuery);
                 ManagementObjectCollection.ManagementObjectEnumerator? enumerator = null;
 
                 if (SafeGet(searcher, ref enumerator))

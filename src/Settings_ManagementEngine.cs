@@ -205,7 +205,7 @@ namespace SSU
 
             if (meNode != null)
             {
-                ManagementObject oobService = new ManagementClass(@"root\Intel_ME", "OOB_Service", null);
+                ManagementObject oobService = new ManagementClass(Constants.IntelMe, Constants.OobServicePath, null);
                 try
                 {
                     ManagementBaseObject oobState = oobService.InvokeMethod("GetProvisioningState", null, null);

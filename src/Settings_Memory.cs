@@ -56,7 +56,7 @@ namespace SSU
 
             try
             {
-                osSearcher = new ManagementObjectSearcher(@"root\CIMV2", "SELECT * FROM Win32_OperatingSystem");
+                osSearcher = new ManagementObjectSearcher(Constants.CIMV2, Constants.OsQuery);
 
                 // SafeGet is checked first, and the loop then iterates the results it fetched.
                 if (Settings.SafeGet(osSearcher, ref results) && results != null && results.Count != 0)

@@ -360,7 +360,7 @@ namespace SSU
             ManagementObjectCollection? mo = null;
             try
             {
-                wmiSearch = new("root", "SELECT * FROM __Namespace WHERE Name = 'IntelNCS2'");
+                wmiSearch = new(Constants.ROOT, Constants.IntelNameSpaceQuery);
                 if (SafeGet(wmiSearch, ref mo) == false || mo == null || mo.Count == 0)
                 {
                     installed = false;
@@ -406,7 +406,7 @@ namespace SSU
 
             if(registrationHandler != null)
             {
-                adapterDisplay.Add(new NodeDetails(Format.Network.CoInstallers, registrationHandler.CollectNetworkDetails(resultIndex, "CoInstallers32"), false), false);
+                adapterDisplay.Add(new NodeDetails(Format.Network.CoInstallers, registrationHandler.CollectNetworkDetails(resultIndex, Constants.CoInstallerValueName), false), false);
                 adapterDisplay.Add(new NodeDetails(Format.Network.InfPath, registrationHandler.CollectNetworkDetails(resultIndex, "InfPath"), false), false);
                 adapterDisplay.Add(new NodeDetails(Format.Network.InfSection, registrationHandler.CollectNetworkDetails(resultIndex, "InfSection"), false), false);
                 adapterDisplay.Add(new NodeDetails(Format.Network.Port, registrationHandler.CollectNetworkDetails(resultIndex, "Port"), false), false);

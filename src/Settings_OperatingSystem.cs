@@ -97,7 +97,7 @@ namespace SSU
 
             try
             {
-                using (ManagementObjectSearcher searcher = new ManagementObjectSearcher("root\\CIMV2", "SELECT * FROM Win32_OperatingSystem"))
+                using (ManagementObjectSearcher searcher = new ManagementObjectSearcher(Constants.CIMV2, Constants.OsQuery))
                 {
                     ManagementObjectCollection collection = null;
 
@@ -280,7 +280,7 @@ namespace SSU
         {
             TraceObj to = new TraceObj();
 
-            List<ManagementObject> list = wmiClassHandler != null ? (wmiClassHandler.RequestFilteredData("root\\CIMV2", "SELECT * FROM Win32_ServerFeature") as List<ManagementObject>) : new List<ManagementObject>();
+            List<ManagementObject> list = wmiClassHandler != null ? (wmiClassHandler.RequestFilteredData(Constants.CIMV2, Constants.ServerFeatureQuery) as List<ManagementObject>) : new List<ManagementObject>();
 
             if (list == null) { return; }
 

@@ -145,7 +145,7 @@ namespace SSU
                 // The chipset entry is the PnP device found by the processor name within the given
                 // device class GUID. Its DeviceID and PNPDeviceID then select the signed driver
                 // and the system driver shown below.
-                ManagementObject objProcessorChipSet = wmiClassHandler.CollectPNPEntity(deviceName, "{50127dc3-0f36-415e-a6cc-4cb3be910b65}");
+                ManagementObject objProcessorChipSet = wmiClassHandler.CollectPNPEntity(deviceName, Constants.ProcessorGuid);
                 cpuSubNode.Add(new NodeDetails() { Name = Resources.Format.Processor.ChipSet, Value = wmiClassHandler.GetPropertyValue(objProcessorChipSet, "Caption") });
 
                 string deviceID = wmiClassHandler.GetPropertyValue(objProcessorChipSet, "DeviceID");

@@ -591,9 +591,9 @@ namespace SSU
         private void AddSmartAttributes(string pnpDeviceId, NodeDetails adapterNode)
         {
             TraceObj trace = new TraceObj();
-            List<ManagementObject> cimSmartDetails = wmiClassHandler.RequestFilteredData("root\\WMI", "SELECT * FROM MSStorageDriver_ATAPISmartData") as List<ManagementObject>;
+            List<ManagementObject> cimSmartDetails = wmiClassHandler.RequestFilteredData(Constants.WMI, Constants.MSStorageDriverATAPISmartDataQuery) as List<ManagementObject>;
 
-            List<ManagementObject> failurePredictionDetails = wmiClassHandler.RequestFilteredData("root\\WMI", "SELECT * FROM MSStorageDriver_FailurePredictStatus") as List<ManagementObject>;
+            List<ManagementObject> failurePredictionDetails = wmiClassHandler.RequestFilteredData(Constants.WMI, Constants.MSStorageDriverFailurePredictStatusQuery) as List<ManagementObject>;
 
             string selfTestStatus = string.Empty;
             if (failurePredictionDetails != null)
@@ -829,7 +829,7 @@ namespace SSU
         private NodeDetails AddSmartThreshold(System.Resources.ResourceManager storageResources, NodeDetails smartNode, int Delta, string vendorSearch, string instanceName)
         {
             TraceObj trace = new TraceObj();
-            List<ManagementObject> cimSmartThresholdDetails = wmiClassHandler.RequestFilteredData("root\\WMI", "SELECT * FROM MSStorageDriver_FailurePredictThresholds") as List<ManagementObject>;
+            List<ManagementObject> cimSmartThresholdDetails = wmiClassHandler.RequestFilteredData(Constants.WMI, Constants.MSStorageDriverFailurePredictThresholdsQuery) as List<ManagementObject>;
 
             if (cimSmartThresholdDetails == null)
             {

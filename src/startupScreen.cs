@@ -146,7 +146,7 @@ namespace SSU
             try
             {
                 String osType = CollectOSType();
-                searcher = new ManagementObjectSearcher(@"root\CIMV2", @"SELECT * FROM Win32_ComputerSystem");
+                searcher = new ManagementObjectSearcher(Constants.CIMV2, Constants.CompSysQuery);
 
                 results = searcher.Get();
                 foreach (var mojObject in results)
@@ -177,7 +177,7 @@ namespace SSU
         /// </summary>
         private string? CollectOSType()
         {
-            var key = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows NT\CurrentVersion");
+            var key = Registry.LocalMachine.OpenSubKey(Constants.CurrentOS);
             var osType = key?.GetValue("InstallationType")?.ToString();
             key?.Dispose();
             return osType;

@@ -146,10 +146,8 @@ public class WMIClassesController : IWMIClassesController
         // Queries live data rather than the cache and returns the first level 3 cache entry. It
         // returns null when there is none or the query failed.
         _ = new TraceObj();
-        const string namespacePath = @"root\CIMV2";
-        const string queryString = @"SELECT * FROM Win32_CacheMemory WHERE Level = 3";
         //Retrieve only pertinent cache memory
-        var resultObjects = RequestFilteredData(namespacePath, queryString) as List<ManagementObject>;
+        var resultObjects = RequestFilteredData(Constants.CIMV2, Constants.CacheMemoryQuery) as List<ManagementObject>;
         if(resultObjects != null)
         {
             foreach (var resultObject in resultObjects)
@@ -168,7 +166,7 @@ public class WMIClassesController : IWMIClassesController
     {
         _ = new TraceObj();
         var cdDvdDrives = new List<ManagementObject>();
-        var queryResponse = RequestFullData(@"root\CIMV2", "Win32_CDROMDrive");
+        var queryResponse = RequestFullData(Constants.CIMV2, Constants.CDRomDrivePath);
         if(queryResponse == null)
         {
             return cdDvdDrives;
@@ -210,7 +208,7 @@ public class WMIClassesController : IWMIClassesController
             return GetPropertyValue(physicalEthernetAdapter, "ETrackID");
         }
 
-        string query = String.Format("SELECT * FROM IntlLan_EETrackId WHERE InstanceName='{0}'", EscapeWqlValue(InstanceName));
+        string query = String.Format(Constants.IntelLan_ETrackIdQuery, EscapeWqlValue(InstanceName));
         var intlLanEETrackId = RequestFilteredData("ROOT\\WMI", query) as List<ManagementObject>;
         if (intlLanEETrackId == null)
         {
@@ -238,16 +236,16 @@ public class WMIClassesController : IWMIClassesController
         // returns the first cached HBA record whose InstanceName equals the DeviceID of an
         // associated SCSI controller.
         _ = new TraceObj();
-        var path = $"ASSOCIATORS OF {{Win32_DiskDrive.PNPDeviceID='{EscapeWqlValue(pnpDeviceId)}'}} WHERE AssocClass = Win32_SCSIControllerDevice";
+        var path = string.Format(Constants.SCSIControllerDeviceLinkQuery, EscapeWqlValue(pnpDeviceId));
         // This reads the cache filled by SaveClassData, so results depend on that class having
         // been saved beforehand.
-        var HbaAttributes = GetWMIDataForSelectClass("MSFC_FCAdapterHBAAttributes");
+        var HbaAttributes = GetWMIDataForSelectClass(Constants.MSFC_FcAdapterHBAAttributesPath);
         if (HbaAttributes.Count == 0)
         {
             return null;
         }
 
-        var scsiDevices = RequestFilteredData(@"root\CIMV2", path) as List<ManagementObject>;
+        var scsiDevices = RequestFilteredData(Constants.CIMV2, path) as List<ManagementObject>;
         if (scsiDevices == null)
         {
             return null;
@@ -370,8 +368,8 @@ public class WMIClassesController : IWMIClassesController
             return GetPropertyValue(physicalEthernetAdapter, "NVMVersion");
         }
 
-        string query = string.Format("SELECT * FROM IntlLan_EepromVersion WHERE InstanceName='{0}'", EscapeWqlValue(InstanceName));
-        var intlLanEpromVersion = RequestFilteredData("root\\WMI", query) as List<ManagementObject>;
+        string query = string.Format(Constants.IntelLan_EEpromVersionQuery, EscapeWqlValue(InstanceName));
+        var intlLanEpromVersion = RequestFilteredData(Constants.WMI, query) as List<ManagementObject>;
         if (intlLanEpromVersion == null)
         {
             return SSU.Resources.Format.ToolResource.notAvail;
@@ -454,7 +452,7 @@ public class WMIClassesController : IWMIClassesController
             return GetPropertyValue(physicalEthernetAdapter, "PartNumber");
         }
 
-        string query = String.Format("SELECT * FROM IntlLan_PartNumberString WHERE InstanceName='{0}'", EscapeWqlValue(InstanceName));
+        string query = String.Format(Constants.IntlLan_PartNumberStringQuery, EscapeWqlValue(InstanceName));
         var intlLanPartNumberStrings = RequestFilteredData("ROOT\\WMI", query) as List<ManagementObject>;
         if (intlLanPartNumberStrings == null)
         {
@@ -521,7 +519,7 @@ public class WMIClassesController : IWMIClassesController
     {
         _ = new TraceObj();
         var processors = new List<ManagementObject>();
-        var queryResponse = RequestFullData(@"root\CIMV2", "Win32_Processor");
+        var queryResponse = RequestFullData(Constants.CIMV2, Constants.ProcessorPath);
         if(queryResponse == null)
         {
             return processors;
@@ -563,7 +561,7 @@ public class WMIClassesController : IWMIClassesController
     {
         _ = new TraceObj();
         var soundCards = new List<ManagementObject>();
-        var queryResponse = RequestFullData(@"root\CIMV2", "Win32_SoundDevice");
+        var queryResponse = RequestFullData(Constants.CIMV2, Constants.SoundCardPath);
         if(queryResponse == null)
         {
             return soundCards;
@@ -632,7 +630,7 @@ public class WMIClassesController : IWMIClassesController
         if (LogFile == null)
         {
             var NTLogEvent = new List<ManagementObject>();
-            var queryResponse = RequestFullData(@"root\CIMV2", "Win32_NTLogEvent");
+            var queryResponse = RequestFullData(Constants.CIMV2, Constants.LogEventPath);
             if(queryResponse == null)
             {
                 return NTLogEvent;
@@ -645,8 +643,8 @@ public class WMIClassesController : IWMIClassesController
         }
         else
         {
-            string query = string.Format("SELECT * FROM Win32_NTLogEvent WHERE Logfile='{0}' AND EventType='{1}'", EscapeWqlValue(LogFile), EscapeWqlValue(EventType));
-            return RequestFilteredData(@"root\CIMV2", query) as List<ManagementObject>;
+            string query = string.Format(Constants.LogEventQuery, EscapeWqlValue(LogFile), EscapeWqlValue(EventType));
+            return RequestFilteredData(Constants.CIMV2, query) as List<ManagementObject>;
         }
     }
 
@@ -658,7 +656,7 @@ public class WMIClassesController : IWMIClassesController
     {
         _ = new TraceObj();
         var QuickFixEngineering = new List<ManagementObject>();
-        var queryResponse = RequestFullData(@"root\CIMV2", "Win32_QuickFixEngineering");
+        var queryResponse = RequestFullData(Constants.CIMV2, Constants.KbFixPath);
         if (queryResponse == null)
         {
             return QuickFixEngineering;
@@ -678,7 +676,7 @@ public class WMIClassesController : IWMIClassesController
     {
         _ = new TraceObj();
         var PhysicalDisks = new List<ManagementObject>();
-        var queryResponse = RequestFullData(@"root\Microsoft\Windows\Storage", "MSFT_PhysicalDisk");
+        var queryResponse = RequestFullData(Constants.StorageNamespace, Constants.PhysicalDiskPath);
         if (queryResponse == null)
         {
             return PhysicalDisks;
@@ -700,7 +698,7 @@ public class WMIClassesController : IWMIClassesController
         var smBios = new List<ManagementObject>();
         // This queries live data on each call without using the cache or the invalid-namespace
         // list.
-        var query = new ManagementObjectSearcher(@"root\WMI", "Select * FROM MS_SmBios");
+        var query = new ManagementObjectSearcher(Constants.WMI, Constants.SmBiosPath);
         if (query == null)
         {
             return smBios;
@@ -723,7 +721,7 @@ public class WMIClassesController : IWMIClassesController
     {
         _ = new TraceObj();
         var lmsVersion = new List<ManagementObject>();
-        var query = new ManagementObjectSearcher(@"root\CIMV2", "SELECT * FROM Win32_PnpSignedDriver WHERE DeviceName Like '%Intel(R) Management%'");
+        var query = new ManagementObjectSearcher(Constants.CIMV2, Constants.MeLmsVersionQuery);
         if (query == null)
         {
             return lmsVersion;
@@ -748,7 +746,7 @@ public class WMIClassesController : IWMIClassesController
         var lmsVersion = new List<ManagementObject>();
         // The pattern needs "Local" after the product words, so this returns a subset of
         // CollectMeLmsVersion.
-        var query = new ManagementObjectSearcher(@"root\CIMV2", "SELECT * FROM Win32_PnpSignedDriver WHERE DeviceName Like '%Intel(R) Management%Local%'");
+        var query = new ManagementObjectSearcher(Constants.CIMV2, Constants.MeLmsVersionLocalQuery);
         if (query == null)
         {
             return lmsVersion;
@@ -773,8 +771,8 @@ public class WMIClassesController : IWMIClassesController
         _ = new TraceObj();
         // Returns the first driver associated with the PnP entity, or null when there is none or
         // the query failed.
-        string selector = $"ASSOCIATORS OF {{Win32_PnPEntity.DeviceID='{EscapeWqlValue(deviceId)}'}} WHERE AssocClass = Win32_SystemDriverPNPEntity";
-        var associatedDrivers = RequestFilteredData(@"root\CIMV2", selector) as List<ManagementObject>;
+        string selector = string.Format(Constants.SystemDriverPNPEntityLinkQuery, EscapeWqlValue(deviceId));
+        var associatedDrivers = RequestFilteredData(Constants.CIMV2, selector) as List<ManagementObject>;
         if (associatedDrivers != null)
         {
             foreach (ManagementObject systemDriver in associatedDrivers)
@@ -796,14 +794,14 @@ public class WMIClassesController : IWMIClassesController
         // Partitions whose query fails are skipped, so the list can be partial.
         _ = new TraceObj();
         var logicalDisks = new List<ManagementObject>();
-        string selector = $"ASSOCIATORS OF {{Win32_DiskDrive.DeviceID='{EscapeWqlValue(deviceId)}'}} WHERE AssocClass = Win32_DiskDriveToDiskPartition";
-        var partitions = RequestFilteredData(@"root\CIMV2", selector) as List<ManagementObject>;
+        string selector = string.Format(Constants.DiskDriveToDiskPartitionLinkQuery, EscapeWqlValue(deviceId));
+        var partitions = RequestFilteredData(Constants.CIMV2, selector) as List<ManagementObject>;
         if (partitions != null)
         {
             foreach (ManagementObject partition in partitions)
             {
-                string partitionSelector = $"ASSOCIATORS OF {{Win32_DiskPartition.DeviceID='{EscapeWqlValue(partition.Properties["DeviceID"].Value.ToString())}'}} WHERE AssocClass = Win32_LogicalDiskToPartition";
-                var partitionLogicalDisks = RequestFilteredData(@"root\CIMV2", partitionSelector) as List<ManagementObject>;
+                string partitionSelector = string.Format(Constants.LogicalDiskToPartitionLinkQuery, EscapeWqlValue(partition.Properties["DeviceID"].Value.ToString()));
+                var partitionLogicalDisks = RequestFilteredData(Constants.CIMV2, partitionSelector) as List<ManagementObject>;
                 if (partitionLogicalDisks != null)
                 {
                     foreach (ManagementObject logicalDisk in partitionLogicalDisks)
@@ -825,7 +823,7 @@ public class WMIClassesController : IWMIClassesController
     {
         _ = new TraceObj();
         // The cached signed-driver list is searched; an empty cache gives null.
-        var signedDrivers = GetWMIDataForSelectClass("Win32_PnPSignedDriver");
+        var signedDrivers = GetWMIDataForSelectClass(Constants.PNPSignedDriverPath);
         foreach (ManagementObject signedDriver in signedDrivers)
         {
             if (GetPropertyValue(signedDriver, "DeviceID") == pnpDeviceID)
@@ -843,7 +841,7 @@ public class WMIClassesController : IWMIClassesController
     public IEnumerable<ManagementObject> GetDiskDrives()
     {
         _ = new TraceObj();
-        return GetWMIDataForSelectClass("Win32_DiskDrive");
+        return GetWMIDataForSelectClass(Constants.DiskDrivePath);
     }
 
     /// <summary>
@@ -1148,117 +1146,117 @@ public class WMIClassesController : IWMIClassesController
 
         switch (queryString)
         {
-            case "Win32_DiskDrive":
+            case Constants.DiskDrivePath:
                 {
                     return wmiClassesModel.Win32_DiskDrive;
                 }
             // This case only matches this exact literal text, including the doubled braces and the
             // {0} placeholder.
-            case "ASSOCIATORS OF {{Win32_DiskDrive.PNPDeviceID='{0}'}} WHERE AssocClass = Win32_SCSIControllerDevice":
+            case Constants.SCSIControllerDeviceLinkQuery:
                 {
                     return wmiClassesModel.Win32_SCSIController;
                 }
-            case "Win32_LogicalDisk":
+            case Constants.LogicalDiskPath:
                 {
                     return wmiClassesModel.Win32_LogicalDisk;
                 }
-            case "Win32_Volume":
+            case Constants.VolumnPath:
                 {
                     return wmiClassesModel.Win32_Volumn;
                 }
-            case "Win32_PnPSignedDriver":
+            case Constants.PNPSignedDriverPath:
                 {
                     return wmiClassesModel.Win32_PNPSignedDriver;
                 }
-            case "Win32_PnPEntity":
+            case Constants.PNPEntityPath:
                 {
                     return wmiClassesModel.Win32_PNPEntity;
                 }
-            case "Win32_NetworkAdapter":
+            case Constants.NetworkAdapterPath:
                 {
                     return wmiClassesModel.Win32_NetworkAdapter;
                 }
-            case "Win32_VideoController":
+            case Constants.VideoControllerPath:
                 {
                     return wmiClassesModel.Win32_VideoController;
                 }
-            case "Win32_NetworkAdapterConfiguration":
+            case Constants.NetworkAdapterConfigurationPath:
                 {
                     return wmiClassesModel.Win32_NetworkAdapterConfiguration;
                 }
-            case "Win32_PhysicalMemory":
+            case Constants.PhysicalMemoryPath:
                 {
                     return wmiClassesModel.Win32_PhysicalMemory;
                 }
-            case "Win32_Processor":
+            case Constants.ProcessorPath:
                 {
                     return wmiClassesModel.Win32_Processor;
                 }
-            case "Win32_MotherboardDevice":
+            case Constants.MotherboardDevicePath:
                 {
                     return wmiClassesModel.Win32_Motherboard;
                 }
-            case "Win32_Baseboard":
+            case Constants.BaseboardPath:
                 {
                     return wmiClassesModel.Win32_Baseboard;
                 }
-            case "Win32_BIOS":
+            case Constants.BiosPath:
                 {
                     return wmiClassesModel.Win32_BIOS;
                 }
-            case "Win32_PageFileUsage":
+            case Constants.PageFileUsagePath:
                 {
                     return wmiClassesModel.Win32_PageFileUsage;
                 }
-            case "Win32_NTLogEvent":
+            case Constants.LogEventPath:
                 {
                     return wmiClassesModel.Win32_NTLogEvent;
                 }
-            case "Win32_QuickFixEngineering":
+            case Constants.KbFixPath:
                 {
                     return wmiClassesModel.Win32_QuickFixEngineering;
                 }
-            case "MSFC_FCAdapterHBAAttributes":
+            case Constants.MSFC_FcAdapterHBAAttributesPath:
                 {
                     return wmiClassesModel.MSFC_FcAdapterHBAAttributes;
                 }
-            case "MSFT_NetAdapterBindingSettingData":
+            case Constants.MSFT_NetAdapterBindingSettingDataPath:
                 {
                     return wmiClassesModel.MSFT_NetAdapterBindingSettingData;
                 }
-            case "MSFT_PhysicalDisk":
+            case Constants.PhysicalDiskPath:
                 {
                     return wmiClassesModel.MSFT_PhysicalDisk;
                 }
-            case "MSPower_DeviceEnable":
+            case Constants.MSPower_DeviceEnable:
                 {
                     return wmiClassesModel.MSPower_DeviceEnable;
                 }
-            case "MSPower_DeviceWakeEnable":
+            case Constants.MSPower_DeviceWakeEnable:
                 {
                     return wmiClassesModel.MSPower_DeviceWakeEnable;
                 }
-            case "MSNdis_DeviceWakeOnMagicPacketOnly":
+            case Constants.MSPower_DeviceWakeMagicPacket:
                 {
                     return wmiClassesModel.MSNdis_DeviceWakeOnMagicPacketOnly;
                 }
-            case "IANet_VLAN":
+            case Constants.IANetVLANPath:
                 {
                     return wmiClassesModel.IANet_VLAN;
                 }
-            case "IANet_TeamOfAdapters":
+            case Constants.IANetTeamOfAdaptersPath:
                 {
                     return wmiClassesModel.IANet_TeamOfAdapters;
                 }
-            case "IANet_PhysicalEthernetAdapter":
+            case Constants.IANetPhysicalEthernetAdapterPath:
                 {
                     return wmiClassesModel.IANet_PhysicalEthernetAdapter;
                 }
-            case "IANet_LogicalEthernetAdapter":
+            case Constants.IANetLogicalEthernetAdapterPath:
                 {
                     return wmiClassesModel.IANet_LogicalEthernetAdapter;
                 }
-            case "IANet_AdapterSettingString":
+            case Constants.IANetAdapterSettingPath:
                 {
                     return wmiClassesModel.IANet_AdapterSettingString;
                 }
