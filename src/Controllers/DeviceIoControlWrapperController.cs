@@ -6,6 +6,7 @@ using System.Runtime.InteropServices;
 using SSU.Models;
 using Windows.Win32;
 using Windows.Win32.Storage.FileSystem;
+using Windows.Win32.System.Ioctl;
 using Format = SSU.Resources.Format;
 
 namespace SSU.Controllers

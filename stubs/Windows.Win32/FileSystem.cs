@@ -1,7 +1,5 @@
-// Stands in for CsWin32's CreateFile flags and the DISK_CACHE_INFORMATION structure that IOCTL_DISK_GET_CACHE_INFORMATION fills.
+// Stands in for CsWin32's CreateFile flags.
 using System;
-using System.Runtime.InteropServices;
-using Windows.Win32.Foundation;
 
 namespace Windows.Win32.Storage.FileSystem
 {
@@ -28,19 +26,5 @@ namespace Windows.Win32.Storage.FileSystem
     public enum FILE_FLAGS_AND_ATTRIBUTES : uint
     {
         FILE_ATTRIBUTE_NORMAL = 0x00000080,
-    }
-
-    /// <summary>
-    /// Output of IOCTL_DISK_GET_CACHE_INFORMATION, 24 bytes as on Windows. Windows' fields are declared up to the
-    /// retention priorities the program reads (ints it casts to its own enum); Size keeps the prefetch fields' room.
-    /// </summary>
-    [StructLayout(LayoutKind.Sequential, Size = 24)]
-    public struct DISK_CACHE_INFORMATION
-    {
-        internal BOOLEAN ParametersSavable;
-        public BOOLEAN ReadCacheEnabled;
-        public BOOLEAN WriteCacheEnabled;
-        public int ReadRetentionPriority;
-        public int WriteRetentionPriority;
     }
 }

@@ -9,6 +9,7 @@ using System.Xml.Linq;
 using Windows.Win32.Foundation;
 using Windows.Win32.Security;
 using Windows.Win32.Storage.FileSystem;
+using Windows.Win32.System.Ioctl;
 
 namespace Windows.Win32
 {
