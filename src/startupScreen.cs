@@ -149,9 +149,9 @@ namespace SSU
                 searcher = new ManagementObjectSearcher(Constants.CIMV2, Constants.CompSysQuery);
 
                 results = searcher.Get();
-                foreach (var mojObject in results)
+                foreach (var computerSystem in results)
                 {
-                    var pcSystemType = mojObject.GetPropertyValue("SystemType").ToString();
+                    var pcSystemType = computerSystem.GetPropertyValue("SystemType").ToString();
 
                     if ((osType == "Server Core") || ((osType == "Server") && (pcSystemType == "x86-based PC")))
                     {
